@@ -1,0 +1,381 @@
+namespace KomunikacjaZEDI {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("DS_Subiekt")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class DS_Subiekt : global::System.Data.DataSet {
+        
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class zzs_edi_DocumentGetDataTable : global::System.Data.TypedTableBase<zzs_edi_DocumentGetRow> {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columndok_Id = new global::System.Data.DataColumn("dok_Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_Id);
+                this.columndok_Typ = new global::System.Data.DataColumn("dok_Typ", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_Typ);
+                this.columndok_Podtyp = new global::System.Data.DataColumn("dok_Podtyp", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_Podtyp);
+                this.columndok_MagId = new global::System.Data.DataColumn("dok_MagId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_MagId);
+                this.columndok_Nr = new global::System.Data.DataColumn("dok_Nr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_Nr);
+                this.columndok_NrRoz = new global::System.Data.DataColumn("dok_NrRoz", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_NrRoz);
+                this.columndok_NrPelny = new global::System.Data.DataColumn("dok_NrPelny", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_NrPelny);
+                this.columndok_NrPelnyOryg = new global::System.Data.DataColumn("dok_NrPelnyOryg", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_NrPelnyOryg);
+                this.columndok_DoDokId = new global::System.Data.DataColumn("dok_DoDokId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_DoDokId);
+                this.columndok_DoDokNrPelny = new global::System.Data.DataColumn("dok_DoDokNrPelny", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_DoDokNrPelny);
+                this.columndok_DoDokDataWyst = new global::System.Data.DataColumn("dok_DoDokDataWyst", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_DoDokDataWyst);
+                this.columndok_MscWyst = new global::System.Data.DataColumn("dok_MscWyst", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_MscWyst);
+                this.columndok_DataWyst = new global::System.Data.DataColumn("dok_DataWyst", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_DataWyst);
+                this.columndok_DataMag = new global::System.Data.DataColumn("dok_DataMag", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_DataMag);
+                this.columndok_DataOtrzym = new global::System.Data.DataColumn("dok_DataOtrzym", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_DataOtrzym);
+                this.columndok_PlatnikId = new global::System.Data.DataColumn("dok_PlatnikId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_PlatnikId);
+                this.columndok_PlatnikAdreshId = new global::System.Data.DataColumn("dok_PlatnikAdreshId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_PlatnikAdreshId);
+                this.columndok_OdbiorcaId = new global::System.Data.DataColumn("dok_OdbiorcaId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_OdbiorcaId);
+                this.columndok_OdbiorcaAdreshId = new global::System.Data.DataColumn("dok_OdbiorcaAdreshId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_OdbiorcaAdreshId);
+                this.columndok_PlatId = new global::System.Data.DataColumn("dok_PlatId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_PlatId);
+                this.columndok_PlatTermin = new global::System.Data.DataColumn("dok_PlatTermin", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_PlatTermin);
+                this.columndok_Wystawil = new global::System.Data.DataColumn("dok_Wystawil", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_Wystawil);
+                this.columndok_Odebral = new global::System.Data.DataColumn("dok_Odebral", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_Odebral);
+                this.columndok_PersonelId = new global::System.Data.DataColumn("dok_PersonelId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_PersonelId);
+                this.columndok_CenyPoziom = new global::System.Data.DataColumn("dok_CenyPoziom", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_CenyPoziom);
+                this.columndok_CenyTyp = new global::System.Data.DataColumn("dok_CenyTyp", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_CenyTyp);
+                this.columndok_CenyKurs = new global::System.Data.DataColumn("dok_CenyKurs", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_CenyKurs);
+                this.columndok_CenyNarzut = new global::System.Data.DataColumn("dok_CenyNarzut", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_CenyNarzut);
+                this.columndok_RabatProc = new global::System.Data.DataColumn("dok_RabatProc", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_RabatProc);
+                this.columndok_WartUsNetto = new global::System.Data.DataColumn("dok_WartUsNetto", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_WartUsNetto);
+                this.columndok_WartUsBrutto = new global::System.Data.DataColumn("dok_WartUsBrutto", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_WartUsBrutto);
+                this.columndok_WartTwNetto = new global::System.Data.DataColumn("dok_WartTwNetto", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_WartTwNetto);
+                this.columndok_WartTwBrutto = new global::System.Data.DataColumn("dok_WartTwBrutto", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_WartTwBrutto);
+                this.columndok_WartOpZwr = new global::System.Data.DataColumn("dok_WartOpZwr", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_WartOpZwr);
+                this.columndok_WartOpWyd = new global::System.Data.DataColumn("dok_WartOpWyd", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_WartOpWyd);
+                this.columndok_WartMag = new global::System.Data.DataColumn("dok_WartMag", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_WartMag);
+                this.columndok_WartMagP = new global::System.Data.DataColumn("dok_WartMagP", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_WartMagP);
+                this.columndok_WartMagR = new global::System.Data.DataColumn("dok_WartMagR", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_WartMagR);
+                this.columndok_WartNetto = new global::System.Data.DataColumn("dok_WartNetto", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_WartNetto);
+                this.columndok_WartVat = new global::System.Data.DataColumn("dok_WartVat", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_WartVat);
+                this.columndok_WartBrutto = new global::System.Data.DataColumn("dok_WartBrutto", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_WartBrutto);
+                this.columndok_KwWartosc = new global::System.Data.DataColumn("dok_KwWartosc", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_KwWartosc);
+                this.columndok_KwGotowka = new global::System.Data.DataColumn("dok_KwGotowka", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_KwGotowka);
+                this.columndok_KwKarta = new global::System.Data.DataColumn("dok_KwKarta", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_KwKarta);
+                this.columndok_KwDoZaplaty = new global::System.Data.DataColumn("dok_KwDoZaplaty", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_KwDoZaplaty);
+                this.columndok_KwKredyt = new global::System.Data.DataColumn("dok_KwKredyt", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_KwKredyt);
+                this.columndok_KwReszta = new global::System.Data.DataColumn("dok_KwReszta", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_KwReszta);
+                this.columndok_Waluta = new global::System.Data.DataColumn("dok_Waluta", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_Waluta);
+                this.columndok_WalutaKurs = new global::System.Data.DataColumn("dok_WalutaKurs", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_WalutaKurs);
+                this.columndok_Uwagi = new global::System.Data.DataColumn("dok_Uwagi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_Uwagi);
+                this.columndok_KatId = new global::System.Data.DataColumn("dok_KatId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_KatId);
+                this.columndok_Tytul = new global::System.Data.DataColumn("dok_Tytul", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_Tytul);
+                this.columndok_Podtytul = new global::System.Data.DataColumn("dok_Podtytul", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_Podtytul);
+                this.columndok_Status = new global::System.Data.DataColumn("dok_Status", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_Status);
+                this.columndok_StatusKsieg = new global::System.Data.DataColumn("dok_StatusKsieg", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_StatusKsieg);
+                this.columndok_StatusFiskal = new global::System.Data.DataColumn("dok_StatusFiskal", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_StatusFiskal);
+                this.columndok_StatusBlok = new global::System.Data.DataColumn("dok_StatusBlok", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_StatusBlok);
+                this.columndok_JestTylkoDoOdczytu = new global::System.Data.DataColumn("dok_JestTylkoDoOdczytu", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_JestTylkoDoOdczytu);
+                this.columndok_JestRuchMag = new global::System.Data.DataColumn("dok_JestRuchMag", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_JestRuchMag);
+                this.columndok_JestZmianaDatyDokKas = new global::System.Data.DataColumn("dok_JestZmianaDatyDokKas", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_JestZmianaDatyDokKas);
+                this.columndok_JestHOP = new global::System.Data.DataColumn("dok_JestHOP", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_JestHOP);
+                this.columndok_JestVatNaEksport = new global::System.Data.DataColumn("dok_JestVatNaEksport", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_JestVatNaEksport);
+                this.columndok_JestVatAuto = new global::System.Data.DataColumn("dok_JestVatAuto", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_JestVatAuto);
+                this.columndok_Algorytm = new global::System.Data.DataColumn("dok_Algorytm", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_Algorytm);
+                this.columndok_KartaId = new global::System.Data.DataColumn("dok_KartaId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_KartaId);
+                this.columndok_KredytId = new global::System.Data.DataColumn("dok_KredytId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_KredytId);
+                this.columndok_RodzajOperacjiVat = new global::System.Data.DataColumn("dok_RodzajOperacjiVat", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_RodzajOperacjiVat);
+                this.columndok_KodRodzajuTransakcji = new global::System.Data.DataColumn("dok_KodRodzajuTransakcji", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_KodRodzajuTransakcji);
+                this.columndok_StatusEx = new global::System.Data.DataColumn("dok_StatusEx", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_StatusEx);
+                this.columndok_ObiektGT = new global::System.Data.DataColumn("dok_ObiektGT", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_ObiektGT);
+                this.columndok_Rozliczony = new global::System.Data.DataColumn("dok_Rozliczony", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_Rozliczony);
+                this.columndok_RejId = new global::System.Data.DataColumn("dok_RejId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_RejId);
+                this.columndok_TerminRealizacji = new global::System.Data.DataColumn("dok_TerminRealizacji", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_TerminRealizacji);
+                this.columndok_WalutaLiczbaJednostek = new global::System.Data.DataColumn("dok_WalutaLiczbaJednostek", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_WalutaLiczbaJednostek);
+                this.columndok_WalutaRodzajKursu = new global::System.Data.DataColumn("dok_WalutaRodzajKursu", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_WalutaRodzajKursu);
+                this.columndok_WalutaDataKursu = new global::System.Data.DataColumn("dok_WalutaDataKursu", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_WalutaDataKursu);
+                this.columndok_WalutaIdBanku = new global::System.Data.DataColumn("dok_WalutaIdBanku", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_WalutaIdBanku);
+                this.columndok_CenyLiczbaJednostek = new global::System.Data.DataColumn("dok_CenyLiczbaJednostek", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_CenyLiczbaJednostek);
+                this.columndok_CenyRodzajKursu = new global::System.Data.DataColumn("dok_CenyRodzajKursu", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_CenyRodzajKursu);
+                this.columndok_CenyDataKursu = new global::System.Data.DataColumn("dok_CenyDataKursu", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_CenyDataKursu);
+                this.columndok_CenyIdBanku = new global::System.Data.DataColumn("dok_CenyIdBanku", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_CenyIdBanku);
+                this.columnadr_Nazwa = new global::System.Data.DataColumn("adr_Nazwa", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnadr_Nazwa);
+                this.columnadr_NazwaPelna = new global::System.Data.DataColumn("adr_NazwaPelna", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnadr_NazwaPelna);
+                this.columnadr_Telefon = new global::System.Data.DataColumn("adr_Telefon", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnadr_Telefon);
+                this.columnadr_Faks = new global::System.Data.DataColumn("adr_Faks", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnadr_Faks);
+                this.columnadr_Adres = new global::System.Data.DataColumn("adr_Adres", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnadr_Adres);
+                this.columnadr_Kod = new global::System.Data.DataColumn("adr_Kod", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnadr_Kod);
+                this.columnadr_Miejscowosc = new global::System.Data.DataColumn("adr_Miejscowosc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnadr_Miejscowosc);
+                this.columnadr_NIP = new global::System.Data.DataColumn("adr_NIP", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnadr_NIP);
+                this.columnadr_Symbol = new global::System.Data.DataColumn("adr_Symbol", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnadr_Symbol);
+                this.columnpa_KodPanstwaUE = new global::System.Data.DataColumn("pa_KodPanstwaUE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpa_KodPanstwaUE);
+                this.columnkh_REGON = new global::System.Data.DataColumn("kh_REGON", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnkh_REGON);
+                this.columndok_AdviceNumber = new global::System.Data.DataColumn("dok_AdviceNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_AdviceNumber);
+                this.columndok_DataMag1 = new global::System.Data.DataColumn("dok_DataMag1", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_DataMag1);
+                this.columnrb_Numer = new global::System.Data.DataColumn("rb_Numer", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnrb_Numer);
+                this.columnkh_Pole1 = new global::System.Data.DataColumn("kh_Pole1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnkh_Pole1);
+                this.columnadr_Nazwa1 = new global::System.Data.DataColumn("adr_Nazwa1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnadr_Nazwa1);
+                this.columnwyeksportowany = new global::System.Data.DataColumn("wyeksportowany", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnwyeksportowany);
+                this.columneksportuj = new global::System.Data.DataColumn("eksportuj", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columneksportuj);
+                this.columndok_DataZakonczenia = new global::System.Data.DataColumn("dok_DataZakonczenia", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_DataZakonczenia);
+                this.columndok_Podtytul1 = new global::System.Data.DataColumn("dok_Podtytul1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_Podtytul1);
+                this.columndok_OrderNumber = new global::System.Data.DataColumn("dok_OrderNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_OrderNumber);
+                this.columndok_AdviceId = new global::System.Data.DataColumn("dok_AdviceId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndok_AdviceId);
+                this.columndok_Id.AllowDBNull = false;
+                this.columndok_Typ.AllowDBNull = false;
+                this.columndok_Podtyp.AllowDBNull = false;
+                this.columndok_NrRoz.MaxLength = 3;
+                this.columndok_NrPelny.AllowDBNull = false;
+                this.columndok_NrPelny.MaxLength = 30;
+                this.columndok_NrPelnyOryg.AllowDBNull = false;
+                this.columndok_NrPelnyOryg.MaxLength = 30;
+                this.columndok_DoDokId.DefaultValue = ((object)(0));
+                this.columndok_DoDokNrPelny.AllowDBNull = false;
+                this.columndok_DoDokNrPelny.MaxLength = 30;
+                this.columndok_DoDokDataWyst.ReadOnly = true;
+                this.columndok_MscWyst.AllowDBNull = false;
+                this.columndok_MscWyst.MaxLength = 40;
+                this.columndok_DataWyst.AllowDBNull = false;
+                this.columndok_DataMag.AllowDBNull = false;
+                this.columndok_Wystawil.AllowDBNull = false;
+                this.columndok_Wystawil.MaxLength = 40;
+                this.columndok_Odebral.AllowDBNull = false;
+                this.columndok_Odebral.MaxLength = 40;
+                this.columndok_CenyNarzut.AllowDBNull = false;
+                this.columndok_RabatProc.AllowDBNull = false;
+                this.columndok_WartUsNetto.AllowDBNull = false;
+                this.columndok_WartUsBrutto.AllowDBNull = false;
+                this.columndok_WartTwNetto.AllowDBNull = false;
+                this.columndok_WartTwBrutto.AllowDBNull = false;
+                this.columndok_WartOpZwr.AllowDBNull = false;
+                this.columndok_WartOpWyd.AllowDBNull = false;
+                this.columndok_WartMag.AllowDBNull = false;
+                this.columndok_WartMagP.AllowDBNull = false;
+                this.columndok_WartMagR.AllowDBNull = false;
+                this.columndok_WartNetto.AllowDBNull = false;
+                this.columndok_WartVat.AllowDBNull = false;
+                this.columndok_WartBrutto.AllowDBNull = false;
+                this.columndok_Waluta.MaxLength = 3;
+                this.columndok_WalutaKurs.AllowDBNull = false;
+                this.columndok_Uwagi.AllowDBNull = false;
+                this.columndok_Uwagi.MaxLength = 500;
+                this.columndok_Tytul.AllowDBNull = false;
+                this.columndok_Tytul.MaxLength = 50;
+                this.columndok_Podtytul.AllowDBNull = false;
+                this.columndok_Podtytul.MaxLength = 50;
+                this.columndok_Status.AllowDBNull = false;
+                this.columndok_StatusKsieg.AllowDBNull = false;
+                this.columndok_StatusFiskal.AllowDBNull = false;
+                this.columndok_StatusBlok.AllowDBNull = false;
+                this.columndok_JestTylkoDoOdczytu.AllowDBNull = false;
+                this.columndok_JestRuchMag.AllowDBNull = false;
+                this.columndok_JestZmianaDatyDokKas.AllowDBNull = false;
+                this.columndok_JestHOP.AllowDBNull = false;
+                this.columndok_JestVatNaEksport.AllowDBNull = false;
+                this.columndok_JestVatAuto.AllowDBNull = false;
+                this.columndok_Algorytm.AllowDBNull = false;
+                this.columndok_RodzajOperacjiVat.AllowDBNull = false;
+                this.columndok_Rozliczony.AllowDBNull = false;
+                this.columndok_WalutaLiczbaJednostek.AllowDBNull = false;
+                this.columndok_CenyLiczbaJednostek.AllowDBNull = false;
+                this.columnadr_Nazwa.AllowDBNull = false;
+                this.columnadr_Nazwa.MaxLength = 51;
+                this.columnadr_NazwaPelna.AllowDBNull = false;
+                this.columnadr_NazwaPelna.MaxLength = 255;
+                this.columnadr_Telefon.AllowDBNull = false;
+                this.columnadr_Telefon.MaxLength = 35;
+                this.columnadr_Faks.AllowDBNull = false;
+                this.columnadr_Faks.MaxLength = 35;
+                this.columnadr_Adres.ReadOnly = true;
+                this.columnadr_Adres.MaxLength = 82;
+                this.columnadr_Kod.AllowDBNull = false;
+                this.columnadr_Kod.MaxLength = 8;
+                this.columnadr_Miejscowosc.AllowDBNull = false;
+                this.columnadr_Miejscowosc.MaxLength = 40;
+                this.columnadr_NIP.AllowDBNull = false;
+                this.columnadr_NIP.MaxLength = 20;
+                this.columnadr_Symbol.AllowDBNull = false;
+                this.columnadr_Symbol.MaxLength = 20;
+                this.columnpa_KodPanstwaUE.AllowDBNull = false;
+                this.columnpa_KodPanstwaUE.MaxLength = 2;
+                this.columnkh_REGON.AllowDBNull = false;
+                this.columnkh_REGON.MaxLength = 20;
+                this.columndok_AdviceNumber.ReadOnly = true;
+                this.columndok_AdviceNumber.MaxLength = 30;
+                this.columndok_DataMag1.ReadOnly = true;
+                this.columnrb_Numer.ReadOnly = true;
+                this.columnrb_Numer.MaxLength = 50;
+                this.columnkh_Pole1.AllowDBNull = false;
+                this.columnkh_Pole1.MaxLength = 50;
+                this.columnadr_Nazwa1.AllowDBNull = false;
+                this.columnadr_Nazwa1.MaxLength = 51;
+                this.columnwyeksportowany.DefaultValue = ((object)(false));
+                this.columndok_Podtytul1.DefaultValue = ((object)(""));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public zzs_edi_DocumentGetRow Newzzs_edi_DocumentGetRow() {
+                return ((zzs_edi_DocumentGetRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new zzs_edi_DocumentGetRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(zzs_edi_DocumentGetRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.zzs_edi_DocumentGetRowChanged != null)) {
+                    this.zzs_edi_DocumentGetRowChanged(this, new zzs_edi_DocumentGetRowChangeEvent(((zzs_edi_DocumentGetRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.zzs_edi_DocumentGetRowChanging != null)) {
+                    this.zzs_edi_DocumentGetRowChanging(this, new zzs_edi_DocumentGetRowChangeEvent(((zzs_edi_DocumentGetRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.zzs_edi_DocumentGetRowDeleted != null)) {
+                    this.zzs_edi_DocumentGetRowDeleted(this, new zzs_edi_DocumentGetRowChangeEvent(((zzs_edi_DocumentGetRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.zzs_edi_DocumentGetRowDeleting != null)) {
+                    this.zzs_edi_DocumentGetRowDeleting(this, new zzs_edi_DocumentGetRowChangeEvent(((zzs_edi_DocumentGetRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Removezzs_edi_DocumentGetRow(zzs_edi_DocumentGetRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+    }
+}
