@@ -44,7 +44,7 @@ namespace KomunikacjaZEDI
         /// Parsuje argumenty od dodatku, numer operatora i komunikacja z systemem Subiekt
         /// </summary>
         /// <param name="vrpArgs"></param>
-        private static void ParseArguments(string[] vrpArgs)
+        internal static void ParseArguments(string[] vrpArgs)
         {
             int vrlOpeatorNr = 0;
             string vrlOperatorLogin = "";
