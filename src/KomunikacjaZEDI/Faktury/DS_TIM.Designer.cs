@@ -3,6 +3,94 @@ using System.Data;
 namespace KomunikacjaZEDI.Faktury {
 public partial class DS_TIM : DataSet {
     public partial class fakturaTIMDataTable : TypedTableBase<fakturaTIMRow> {
+        private DataColumn columnid;
+        private DataColumn columnInvoiceNumber;
+        private DataColumn columnInvoiceDate;
+        private DataColumn columnSalesDate;
+        private DataColumn columnInvoiceDuplicateDate;
+        private DataColumn columnInvoiceCurrency;
+        private DataColumn columnInvoicePaymentDueDate;
+        private DataColumn columnInvoicePaymentTerms;
+        private DataColumn columnInvoicePostDate;
+        private DataColumn columnDocumentFunctionCode;
+        private DataColumn columnCorrectionReason;
+        private DataColumn columnBuyerOrderNumber;
+        private DataColumn columnBuyerOrderDate;
+        private DataColumn columnInvoiceReferenceNumber;
+        private DataColumn columnInvoiceReferenceDate;
+        private DataColumn columnDeliveryLocationNumber;
+        private DataColumn columnDeliveryDate;
+        private DataColumn columnDespatchNumber;
+        private DataColumn columnDespatchAdviceNumber;
+        private DataColumn columnBuyer_ILN;
+        private DataColumn columnBuyer_TaxID;
+        private DataColumn columnBuyer_AccountNumber;
+        private DataColumn columnBuyer_Name;
+        private DataColumn columnBuyer_StreetAndNumber;
+        private DataColumn columnBuyer_CityName;
+        private DataColumn columnBuyer_PostalCode;
+        private DataColumn columnBuyer_Country;
+        private DataColumn columnPayer_ILN;
+        private DataColumn columnPayer_TaxID;
+        private DataColumn columnPayer_AccountNumber;
+        private DataColumn columnPayer_Name;
+        private DataColumn columnPayer_StreetAndNumber;
+        private DataColumn columnPayer_CityName;
+        private DataColumn columnPayer_PostalCode;
+        private DataColumn columnPayer_Country;
+        private DataColumn columnInvoicee_ILN;
+        private DataColumn columnInvoicee_TaxID;
+        private DataColumn columnInvoicee_AccountNumber;
+        private DataColumn columnInvoicee_Name;
+        private DataColumn columnInvoicee_StreetAndNumber;
+        private DataColumn columnInvoicee_CityName;
+        private DataColumn columnInvoicee_PostalCode;
+        private DataColumn columnInvoicee_Country;
+        private DataColumn columnSeller_ILN;
+        private DataColumn columnSeller_TaxID;
+        private DataColumn columnSeller_AccountNumber;
+        private DataColumn columnSeller_CodeByBuyer;
+        private DataColumn columnSeller_Name;
+        private DataColumn columnSeller_StreetAndNumber;
+        private DataColumn columnSeller_CityName;
+        private DataColumn columnSeller_PostalCode;
+        private DataColumn columnSeller_Country;
+        private DataColumn columnSeller_UtilizationRegisterNumber;
+        private DataColumn columnSeller_CourtAndCapitalInformation;
+        private DataColumn columnPayee_ILN;
+        private DataColumn columnPayee_TaxID;
+        private DataColumn columnPayee_AccountNumber;
+        private DataColumn columnPayee_Name;
+        private DataColumn columnPayee_StreetAndNumber;
+        private DataColumn columnPayee_CityName;
+        private DataColumn columnPayee_PostalCode;
+        private DataColumn columnPayee_Country;
+        private DataColumn columnSellerHeadquarters_ILN;
+        private DataColumn columnSellerHeadquarters_Name;
+        private DataColumn columnSellerHeadquarters_StreetAndNumber;
+        private DataColumn columnSellerHeadquarters_CityName;
+        private DataColumn columnSellerHeadquarters_PostalCode;
+        private DataColumn columnSellerHeadquarters_Country;
+        private DataColumn columnTotalLines;
+        private DataColumn columnTotalNetAmount;
+        private DataColumn columnTotalTaxableBasis;
+        private DataColumn columnTotalTaxAmount;
+        private DataColumn columnTotalGrossAmount;
+        private DataColumn columnPreviousTotalNetAmount;
+        private DataColumn columnPreviousTotalTaxableBasis;
+        private DataColumn columnPreviousTotalTaxAmount;
+        private DataColumn columnPreviousTotalGrossAmount;
+        private DataColumn columnCorrectionTotalNetAmount;
+        private DataColumn columnCorrectionTotalTaxableBasis;
+        private DataColumn columnCorrectionTotalTaxAmount;
+        private DataColumn columnCorrectionTotalGrossAmount;
+        private DataColumn columnGrossAmountInWords;
+        private DataColumn columnInvoicePaymentType;
+        public event fakturaTIMRowChangeEventHandler fakturaTIMRowChanging;
+        public event fakturaTIMRowChangeEventHandler fakturaTIMRowChanged;
+        public event fakturaTIMRowChangeEventHandler fakturaTIMRowDeleting;
+        public event fakturaTIMRowChangeEventHandler fakturaTIMRowDeleted;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         internal void InitVars() {
@@ -380,6 +468,34 @@ public partial class DS_TIM : DataSet {
                 this.fakturaTIMRowDeleting(this, new fakturaTIMRowChangeEvent(((fakturaTIMRow)(e.Row)), e.Action));
             }
         }
+    }
+    
+    public delegate void fakturaTIMRowChangeEventHandler(object sender, fakturaTIMRowChangeEvent e);
+    
+    public partial class fakturaTIMRow : DataRow {
+        
+        private fakturaTIMDataTable tablefakturaTIM;
+        
+        internal fakturaTIMRow(DataRowBuilder rb) : 
+                base(rb) {
+            this.tablefakturaTIM = ((fakturaTIMDataTable)(this.Table));
+        }
+    }
+    
+    public class fakturaTIMRowChangeEvent : System.EventArgs {
+        
+        private fakturaTIMRow eventRow;
+        
+        private DataRowAction eventAction;
+        
+        public fakturaTIMRowChangeEvent(fakturaTIMRow row, DataRowAction action) {
+            this.eventRow = row;
+            this.eventAction = action;
+        }
+        
+        public fakturaTIMRow Row { get { return this.eventRow; } }
+        
+        public DataRowAction Action { get { return this.eventAction; } }
     }
 }
 }
