@@ -3079,7 +3079,7 @@ namespace KomunikacjaZEDI.DS_SubiektTableAdapters {
         
         private SqlCommand[] InitCommandCollection() {
             SqlCommand[] commands = new SqlCommand[1];
-            commands[0] = new SqlCommand("SELECT ISNULL(pd.pd_Regon, '') AS pd_Regon, ISNULL(a.adr_Nazwa, '') AS adr_Nazwa, ISNULL(a.adr_NazwaPelna, '') AS adr_NazwaPelna, ISNULL(a.adr_NIP, '') AS adr_NIP, ISNULL(a.adr_Adres, '') AS adr_Adres, ISNULL(a.adr_Miejscowosc, '') AS adr_Miejscowosc, ISNULL(a.adr_Kod, '') AS adr_Kod, ISNULL(pa.pa_KodPanstwaUE, '') AS pa_KodPanstwaUE, ISNULL((SELECT MAX(rb.rb_Numer) FROM rb__RachBankowy rb WHERE rb.rb_IdObiektu = pd.pd_Id AND rb.rb_TypObiektu = 2), '') AS rb_Numer FROM pd__Podmiot pd LEFT JOIN adr__Ewid a ON a.adr_IdObiektu = pd.pd_Id AND a.adr_TypAdresu = 2 LEFT JOIN sl_Panstwo pa ON pa.pa_Id = a.adr_IdPanstwo", this.Connection);
+            commands[0] = new SqlCommand("SELECT ISNULL(pd.pd_Regon, '') AS pd_Regon, ISNULL(a.adr_Nazwa, '') AS adr_Nazwa, ISNULL(a.adr_NazwaPelna, '') AS adr_NazwaPelna, ISNULL(a.adr_NIP, '') AS adr_NIP, ISNULL(a.adr_Adres, '') AS adr_Adres, ISNULL(a.adr_Miejscowosc, '') AS adr_Miejscowosc, ISNULL(a.adr_Kod, '') AS adr_Kod, ISNULL(pa.pa_KodPanstwaUE, '') AS pa_KodPanstwaUE, ISNULL((SELECT MAX(rb.rb_Numer) FROM rb__RachBankowy rb WHERE rb.rb_IdObiektu = pd.pd_Id AND rb.rb_TypObiektu = 3), '') AS rb_Numer FROM pd__Podmiot pd LEFT JOIN adr__Ewid a ON a.adr_IdObiektu = pd.pd_Id AND a.adr_TypAdresu = 3 LEFT JOIN sl_Panstwo pa ON pa.pa_Id = a.adr_IdPanstwo", this.Connection);
             return commands;
         }
         
