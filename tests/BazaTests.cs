@@ -51,6 +51,18 @@ namespace KomunikacjaZEDI.Tests
             }
         }
 
+        [Fact]
+        public void CiagZWyboruBazy_LogujeSfereLoginemSql()
+        {
+            elmeTia.Sfera.Cl_InsERTHelper sql = new elmeTia.Sfera.Cl_InsERTHelper("Data Source=127.0.0.1,14330;Initial Catalog=DEMO;Persist Security Info=True;User ID=sa;Password=Demo1234;Connect Timeout=180;Pooling=False", "Szef", "");
+            sql.InitProperties();
+            Assert.Equal(InsERT.AutentykacjaEnum.gtaAutentykacjaMieszana, sql.Authentication);
+            Assert.Equal("sa", sql.DbUser);
+            elmeTia.Sfera.Cl_InsERTHelper windows = new elmeTia.Sfera.Cl_InsERTHelper("Data Source=.;Initial Catalog=DEMO;Integrated Security=True;Connect Timeout=180;Pooling=False", "Szef", "");
+            windows.InitProperties();
+            Assert.Equal(InsERT.AutentykacjaEnum.gtaAutentykacjaWindows, windows.Authentication);
+        }
+
         static List<string> WykonajPolecenie(string tresc)
         {
             string plik = Path.Combine(Path.GetTempPath(), "polecenie.sql");

@@ -73,7 +73,7 @@ namespace elmeTia.Sfera
 
         // The match needs this exact spacing, ignoring case; any other form selects mixed
         // authentication.
-        if (vrcConnectionString.ToLower().Contains("persist security info=true"))
+        if (vrcConnectionString.ToLower().Contains("integrated security=true"))
         {
           Authentication = InsERT.AutentykacjaEnum.gtaAutentykacjaWindows;
         }
