@@ -12,6 +12,12 @@ namespace KomunikacjaZEDI.Tests
     {
         static readonly string PlikLicencji = Path.Combine(Application.StartupPath, Cl_Wspolna.vrsProgramNazwaLicencja + ".lic");
 
+        public StartTests()
+        {
+            // jak Program.Main
+            Cl_Wspolna.vrsCiagPolaczenia = Baza.CiagPolaczenia;
+        }
+
         static void Kliknij(Form okno, string przycisk) => Okna.Pole<Button>(okno, przycisk).PerformClick();
 
         [Fact]

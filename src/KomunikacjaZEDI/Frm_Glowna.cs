@@ -12,7 +12,41 @@ namespace KomunikacjaZEDI
         public Frm_Glowna()
         {
             InitializeComponent();
+            DodajKontrahentow();
         }
+
+        #region Moduły
+
+        /// <summary>
+        /// Moduł Kontrahenci: lista kontrahentów z paskiem Odśwież, Drukuj, Warianty i Edytor wariantów.
+        /// </summary>
+        private void DodajKontrahentow()
+        {
+            UC_CustomerSalesReport vrlKontrahenci = new UC_CustomerSalesReport { Dock = DockStyle.Fill };
+            DevExpress.XtraBars.BarButtonItem vrlOdswiez = new DevExpress.XtraBars.BarButtonItem { Caption = "Odśwież" };
+            DevExpress.XtraBars.BarButtonItem vrlDrukuj = new DevExpress.XtraBars.BarButtonItem { Caption = "Drukuj" };
+            DevExpress.XtraBars.BarSubItem vrlWarianty = new DevExpress.XtraBars.BarSubItem { Caption = "Warianty" };
+            DevExpress.XtraBars.BarButtonItem vrlEdytor = new DevExpress.XtraBars.BarButtonItem { Caption = "Edytor wariantów" };
+            vrlOdswiez.ItemClick += (s, e) => vrlKontrahenci.Odswiez();
+            vrlDrukuj.ItemClick += (s, e) => vrlKontrahenci.Eksport();
+            vrlEdytor.ItemClick += (s, e) => vrlKontrahenci.PokazEdytorWariantow();
+            DevExpress.XtraBars.Bar vrlPasek = vrlKontrahenci.ZwrocBarManagera().MainMenu;
+            vrlPasek.AddItem(vrlOdswiez);
+            vrlPasek.AddItem(vrlDrukuj);
+            vrlPasek.AddItem(vrlWarianty);
+            vrlPasek.AddItem(vrlEdytor);
+            vrlKontrahenci.PodepnijWarianty(vrlWarianty);
+            DodajModul(vrlKontrahenci);
+        }
+
+        private void DodajModul(elmeTia.UC_Obiekt vrpModul)
+        {
+            DevExpress.XtraTab.XtraTabPage vrlZakladka = new DevExpress.XtraTab.XtraTabPage { Text = vrpModul.ModulNazwa };
+            vrlZakladka.Controls.Add(vrpModul);
+            tabModuly.TabPages.Add(vrlZakladka);
+        }
+
+        #endregion
 
         private void mnuAdministracja_Click(object sender, EventArgs e)
         {

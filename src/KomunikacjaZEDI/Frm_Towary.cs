@@ -186,6 +186,7 @@ namespace KomunikacjaZEDI
             frtxtInvoiceUnitPacksize.Text = "";
             frtxtPackItemUnitOfMeasure.Text = "";
             frtxtTypOpakowania.Text = "";
+            frtxtGrade.Text = "";
             vrcInvoiceUnitPacksize = 0;
             vrcPackItemUnitOfMeasure = "";
             vrcBayerItemCode = "";
@@ -301,6 +302,8 @@ namespace KomunikacjaZEDI
         {
             // The grid still on the loaded item means a user edit; a different current row with a
             // pending edit means the selection moved away unsaved.
+            // bez wczytanych towarów nie ma czego kontrolować
+            if (grvTowary.RowCount == 0) return;
             if (Convert.ToInt32(((DataRowView)zzskzeKontrahentTowarPobierzBindingSource.Current)["tw_Id"]) == vrcTowarId)
             {
                 vrcEdycja = true;

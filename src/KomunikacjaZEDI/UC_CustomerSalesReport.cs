@@ -14,6 +14,7 @@ namespace KomunikacjaZEDI
         public UC_CustomerSalesReport()
         {
             InitializeComponent();
+            Wypelnij();
         }
 
         #region Deklaracja zmiennych
@@ -57,21 +58,20 @@ namespace KomunikacjaZEDI
                 //Pobieram dane bieżącego wiersza
                 if (grvKontrahent.RowCount > 0)
                 {
-                    vrcKhId = Convert.ToInt32(((DS_Subiekt.kontrahentRow)zzskzeKontrahentPobierzBindingSource.Current).kh_Id);
+                    vrcKhId = Convert.ToInt32(((DS_Subiekt.zzs_kze_KontrahentPobierzRow)((DataRowView)zzskzeKontrahentPobierzBindingSource.Current).Row).kh_Id);
                     if (PW > 0)
                     {
-                        // Convert.ToInt64 throws on an empty or non-numeric field value, which
-                        // ends the whole load in the catch below.
-                        vrcILN = Convert.ToInt64(this.PobierzPoleWlasne(Convert.ToInt32(vrcParametr.Pobierz("KuPW").Wartosc.ToString()), vrcKhId));
+                        // Puste lub nieliczbowe pole daje GLN 0.
+                        Int64.TryParse(this.PobierzPoleWlasne(Convert.ToInt32(vrcParametr.Pobierz("KuPW").Wartosc.ToString()), vrcKhId), out vrcILN);
 
                         // GetValue(0) throws when no row has this kh_Id; the catch below reports
                         // it.
-                        DS_Subiekt.kontrahentRow _kontrahent = (DS_Subiekt.kontrahentRow)this.dS_Subiekt.kontrahent.Select("kh_Id = " + vrcKhId.ToString()).GetValue(0);
+                        DS_Subiekt.zzs_kze_KontrahentPobierzRow _kontrahent = (DS_Subiekt.zzs_kze_KontrahentPobierzRow)this.dS_Subiekt.zzs_kze_KontrahentPobierz.Select("kh_Id = " + vrcKhId.ToString()).GetValue(0);
                         _kontrahent.kh_REGON = vrcILN.ToString();
                     }
                     else
-                        vrcILN = Convert.ToInt64(((DS_Subiekt.kontrahentRow)zzskzeKontrahentPobierzBindingSource.Current).kh_REGON);
-                    vrcKontrahentNazwa = Convert.ToString(((DS_Subiekt.kontrahentRow)zzskzeKontrahentPobierzBindingSource.Current).adr_Nazwa);
+                        Int64.TryParse(((DS_Subiekt.zzs_kze_KontrahentPobierzRow)((DataRowView)zzskzeKontrahentPobierzBindingSource.Current).Row).kh_REGON, out vrcILN);
+                    vrcKontrahentNazwa = Convert.ToString(((DS_Subiekt.zzs_kze_KontrahentPobierzRow)((DataRowView)zzskzeKontrahentPobierzBindingSource.Current).Row).adr_Nazwa);
                 }
 
                 //Uzupełniam GLN z pola własnego
@@ -217,7 +217,7 @@ namespace KomunikacjaZEDI
                 if (PW > -1)
                 {
                     //Uzupełniam GLN z pola własnego
-                    foreach (DS_Subiekt.kontrahentRow _kontrahent in this.dS_Subiekt.kontrahent)
+                    foreach (DS_Subiekt.zzs_kze_KontrahentPobierzRow _kontrahent in this.dS_Subiekt.zzs_kze_KontrahentPobierz)
                     {
                         _kontrahent.kh_REGON = this.PobierzPoleWlasne(Convert.ToInt32(vrcParametr.Pobierz("KuPW").Wartosc.ToString()), _kontrahent.kh_Id);
                     }
