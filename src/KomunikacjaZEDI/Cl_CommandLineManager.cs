@@ -101,7 +101,7 @@ namespace KomunikacjaZEDI
         /// Oznacza wszystkie znalezione zamówienia do importu i importuje je
         /// </summary>
         /// <param name="vrpConnection"></param>
-        private static void ImportOdrers(System.Data.SqlClient.SqlConnection vrpConnection)
+        internal static void ImportOdrers(System.Data.SqlClient.SqlConnection vrpConnection)
         {
             KomunikacjaZEDI.Zamowienia.Cl_Order vrlOrder = new Zamowienia.Cl_Order(vrpConnection);
             vrlOrder.GetFilesList(false);

@@ -3858,7 +3858,7 @@ namespace KomunikacjaZEDI.DS_SubiektTableAdapters {
         
         private SqlCommand[] InitCommandCollection() {
             SqlCommand[] commands = new SqlCommand[1];
-            commands[0] = new SqlCommand("SELECT 1 AS Id, ISNULL(twp_NazwaParam1, '') AS FieldName FROM tw_Parametr UNION ALL SELECT 2, ISNULL(twp_NazwaParam2, '') FROM tw_Parametr UNION ALL SELECT 3, ISNULL(twp_NazwaParam3, '') FROM tw_Parametr UNION ALL SELECT 4, ISNULL(twp_NazwaParam4, '') FROM tw_Parametr UNION ALL SELECT 5, ISNULL(twp_NazwaParam5, '') FROM tw_Parametr UNION ALL SELECT 6, ISNULL(twp_NazwaParam6, '') FROM tw_Parametr UNION ALL SELECT 7, ISNULL(twp_NazwaParam7, '') FROM tw_Parametr UNION ALL SELECT 8, ISNULL(twp_NazwaParam8, '') FROM tw_Parametr", this.Connection);
+            commands[0] = new SqlCommand("SELECT 1 AS Id, ISNULL(twp_NazwaPola1, '') AS FieldName FROM tw_Parametr UNION ALL SELECT 2, ISNULL(twp_NazwaPola2, '') FROM tw_Parametr UNION ALL SELECT 3, ISNULL(twp_NazwaPola3, '') FROM tw_Parametr UNION ALL SELECT 4, ISNULL(twp_NazwaPola4, '') FROM tw_Parametr UNION ALL SELECT 5, ISNULL(twp_NazwaPola5, '') FROM tw_Parametr UNION ALL SELECT 6, ISNULL(twp_NazwaPola6, '') FROM tw_Parametr UNION ALL SELECT 7, ISNULL(twp_NazwaPola7, '') FROM tw_Parametr UNION ALL SELECT 8, ISNULL(twp_NazwaPola8, '') FROM tw_Parametr", this.Connection);
             return commands;
         }
         
@@ -3909,7 +3909,7 @@ namespace KomunikacjaZEDI.DS_SubiektTableAdapters {
         
         private SqlCommand[] InitCommandCollection() {
             SqlCommand[] commands = new SqlCommand[1];
-            commands[0] = new SqlCommand("SELECT 1 AS numer, ISNULL(khp_NazwaParam1, '') AS nazwa FROM kh_Parametr UNION ALL SELECT 2, ISNULL(khp_NazwaParam2, '') FROM kh_Parametr UNION ALL SELECT 3, ISNULL(khp_NazwaParam3, '') FROM kh_Parametr UNION ALL SELECT 4, ISNULL(khp_NazwaParam4, '') FROM kh_Parametr UNION ALL SELECT 5, ISNULL(khp_NazwaParam5, '') FROM kh_Parametr UNION ALL SELECT 6, ISNULL(khp_NazwaParam6, '') FROM kh_Parametr UNION ALL SELECT 7, ISNULL(khp_NazwaParam7, '') FROM kh_Parametr UNION ALL SELECT 8, ISNULL(khp_NazwaParam8, '') FROM kh_Parametr", this.Connection);
+            commands[0] = new SqlCommand("SELECT 1 AS numer, ISNULL(khp_NazwaPola1, '') AS nazwa FROM kh_Parametr UNION ALL SELECT 2, ISNULL(khp_NazwaPola2, '') FROM kh_Parametr UNION ALL SELECT 3, ISNULL(khp_NazwaPola3, '') FROM kh_Parametr UNION ALL SELECT 4, ISNULL(khp_NazwaPola4, '') FROM kh_Parametr UNION ALL SELECT 5, ISNULL(khp_NazwaPola5, '') FROM kh_Parametr UNION ALL SELECT 6, ISNULL(khp_NazwaPola6, '') FROM kh_Parametr UNION ALL SELECT 7, ISNULL(khp_NazwaPola7, '') FROM kh_Parametr UNION ALL SELECT 8, ISNULL(khp_NazwaPola8, '') FROM kh_Parametr", this.Connection);
             return commands;
         }
         

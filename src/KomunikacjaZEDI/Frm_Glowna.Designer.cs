@@ -39,6 +39,7 @@ namespace KomunikacjaZEDI
             // 
             this.mnuUstawienia.Name = "mnuUstawienia";
             this.mnuUstawienia.Text = "Ustawienia";
+            this.mnuUstawienia.Click += new System.EventHandler(this.mnuUstawienia_Click);
             // 
             // mnuAdministracja
             // 

@@ -13,6 +13,22 @@ namespace KomunikacjaZEDI
         {
             InitializeComponent();
             DodajKontrahentow();
+            DodajModul(new Zamowienia.UC_Zamowienia(), "Zamówienia");
+        }
+
+        private void mnuUstawienia_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (Frm_Ustawienia vrlOkno = new Frm_Ustawienia())
+                {
+                    vrlOkno.ShowDialog(this);
+                }
+            }
+            catch (Exception ex)
+            {
+                Cl_Wspolna.Blad(ex.Message);
+            }
         }
 
         #region Moduły
@@ -22,7 +38,7 @@ namespace KomunikacjaZEDI
         /// </summary>
         private void DodajKontrahentow()
         {
-            UC_CustomerSalesReport vrlKontrahenci = new UC_CustomerSalesReport { Dock = DockStyle.Fill };
+            UC_CustomerSalesReport vrlKontrahenci = new UC_CustomerSalesReport();
             DevExpress.XtraBars.BarButtonItem vrlOdswiez = new DevExpress.XtraBars.BarButtonItem { Caption = "Odśwież" };
             DevExpress.XtraBars.BarButtonItem vrlDrukuj = new DevExpress.XtraBars.BarButtonItem { Caption = "Drukuj" };
             DevExpress.XtraBars.BarSubItem vrlWarianty = new DevExpress.XtraBars.BarSubItem { Caption = "Warianty" };
@@ -36,12 +52,13 @@ namespace KomunikacjaZEDI
             vrlPasek.AddItem(vrlWarianty);
             vrlPasek.AddItem(vrlEdytor);
             vrlKontrahenci.PodepnijWarianty(vrlWarianty);
-            DodajModul(vrlKontrahenci);
+            DodajModul(vrlKontrahenci, vrlKontrahenci.ModulNazwa);
         }
 
-        private void DodajModul(elmeTia.UC_Obiekt vrpModul)
+        private void DodajModul(UserControl vrpModul, string vrpNazwa)
         {
-            DevExpress.XtraTab.XtraTabPage vrlZakladka = new DevExpress.XtraTab.XtraTabPage { Text = vrpModul.ModulNazwa };
+            DevExpress.XtraTab.XtraTabPage vrlZakladka = new DevExpress.XtraTab.XtraTabPage { Text = vrpNazwa };
+            vrpModul.Dock = DockStyle.Fill;
             vrlZakladka.Controls.Add(vrpModul);
             tabModuly.TabPages.Add(vrlZakladka);
         }

@@ -12,10 +12,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
-using KomunikacjaZEDI.Komunikaty;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using KomunikacjaZEDI.Klasy;
-using KomunikacjaZEDI.DaneSpecyfikacji;
 using Microsoft.Win32;
 
 namespace KomunikacjaZEDI

@@ -204,6 +204,9 @@ namespace KomunikacjaZEDI
         }
         private void btnWyjatki_Click(object sender, EventArgs e)
         {
+            // wyjątki GLN w bazie firmy
+            using (Administracja.Frm_Wyjatek vrlOkno = new Administracja.Frm_Wyjatek(new SqlConnection(Cl_Wspolna.vrsCiagPolaczenia)))
+                vrlOkno.ShowDialog(this);
         }
         #endregion
 

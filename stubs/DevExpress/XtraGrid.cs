@@ -455,6 +455,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (GridControl != null) GridControl.Invalidate();
         }
 
+        /// <summary>Saves the value of the cell being edited (e.g. a ticked check box) to the row.</summary>
+        public bool PostEditor()
+        {
+            bool vrlWynik = GridControl == null || GridControl.EndEdit();
+            if (Zrodlo != null) Zrodlo.EndEdit();
+            return vrlWynik;
+        }
+
         #region Układ kolumn
 
         /// <summary>Writes the column layout (name, field, visibility, order, width) as XML to the stream.</summary>

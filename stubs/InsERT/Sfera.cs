@@ -262,7 +262,7 @@ namespace InsERT
 
   #region Managers and documents
 
-  public class SuDokumentyManager : ObiektSferyZarzadzany
+  public partial class SuDokumentyManager : ObiektSferyZarzadzany
   {
     static SuDokumentyManager() { ExtensibleClassFactory.RegisterObjectCreationCallback(TozsamoscSfery.Utworz); }
 
@@ -274,14 +274,9 @@ namespace InsERT
       CiagPolaczenia = vrpCiagPolaczenia;
       MagazynId = vrpMagazynId;
     }
-
-    public SuDokument WczytajDokument(int vrpDokumentId)
-    {
-      throw new NotImplementedException("Sfera stand-in: WczytajDokument is filled in by issue 7 (export).");
-    }
   }
 
-  public class SuDokument : ObiektSferyZarzadzany
+  public partial class SuDokument : ObiektSferyZarzadzany
   {
     static SuDokument() { ExtensibleClassFactory.RegisterObjectCreationCallback(TozsamoscSfery.Utworz); }
 
@@ -293,13 +288,13 @@ namespace InsERT
     }
 
     /// <summary>The lines of the document, in the order of their Lp.</summary>
-    public IEnumerable Pozycje
+    public SuPozycje Pozycje
     {
       get
       {
         if (vrcPozycje == null)
           throw new InvalidOperationException("Sfera: dokument jest zamknięty.");
-        return vrcPozycje.ToArray();
+        return new SuPozycje(vrcPozycje, vrcCiagPolaczenia);
       }
     }
 
