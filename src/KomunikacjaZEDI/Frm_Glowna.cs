@@ -13,6 +13,7 @@ namespace KomunikacjaZEDI
         {
             InitializeComponent();
             DodajKontrahentow();
+            DodajModul(new Faktury.UC_Faktury(), "Faktury");
             DodajModul(new Zamowienia.UC_Zamowienia(), "Zamówienia");
         }
 

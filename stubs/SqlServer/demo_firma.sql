@@ -244,5 +244,25 @@ INSERT INTO dbo.dok_Pozycja (ob_Id, ob_DoId, ob_Znak, ob_DokHanId, ob_DokMagId, 
     (15, 9, 1, 5, NULL, 6, 8, -1, N'kpl.', 45.00, 55.35, 10, 1, 23, -40.50, -9.32, -49.82, NULL)
 INSERT INTO dbo.dok_Vat (vt_DokId, vt_VatId, vt_VatProc, vt_WartNetto, vt_WartVat, vt_WartBrutto) VALUES
     (5, 1, 23, -52.50, -12.08, -64.58)
+-- collective invoice (dok_Podtyp 2): ZK 2/2025 (order ZAM/2025/0057 of HIPER) → WZ 2/2025 and WZ 3/2025 → FS 3/2025; the
+-- invoice's lines point at the WZ lines (ob_DoId, ob_DokMagId) and repeat their values with ob_Znak 0 (no change)
+INSERT INTO dbo.dok__Dokument (dok_Id, dok_Typ, dok_Podtyp, dok_MagId, dok_Nr, dok_NrPelny, dok_NrPelnyOryg, dok_DoDokId, dok_DoDokNrPelny, dok_DoDokDataWyst,
+    dok_MscWyst, dok_DataWyst, dok_DataMag, dok_DataZakonczenia, dok_PlatnikId, dok_OdbiorcaId, dok_OdbiorcaAdreshId, dok_PlatTermin,
+    dok_WartNetto, dok_WartVat, dok_WartBrutto, dok_KwWartosc, dok_KwDoZaplaty, dok_Waluta, dok_Podtytul, dok_Status) VALUES
+    (6, 16, 0, 1, 2, 'ZK 2/2025', 'ZK 2/2025', NULL, N'', NULL, N'Warszawa', '2025-03-17 00:00:00.000', '2025-03-17 00:00:00.000', '2025-03-17 00:00:00.000', 1, 1, 2, NULL, 156.00, 20.76, 176.76, 176.76, 0, 'PLN', N'ZAM/2025/0057', 2),
+    (7, 11, 0, 1, 2, 'WZ 2/2025', 'WZ 2/2025', 6, N'ZK 2/2025', '2025-03-17 00:00:00.000', N'Warszawa', '2025-03-18 00:00:00.000', '2025-03-18 00:00:00.000', '2025-03-18 00:00:00.000', 1, 1, 2, NULL, 72.00, 16.56, 88.56, 88.56, 0, 'PLN', N'', 1),
+    (8, 11, 0, 1, 3, 'WZ 3/2025', 'WZ 3/2025', 6, N'ZK 2/2025', '2025-03-17 00:00:00.000', N'Warszawa', '2025-03-20 00:00:00.000', '2025-03-20 00:00:00.000', '2025-03-20 00:00:00.000', 1, 1, 2, NULL, 84.00, 4.20, 88.20, 88.20, 0, 'PLN', N'', 1),
+    (9, 2, 2, 1, 3, 'FS 3/2025', 'FS 3/2025', NULL, N'', NULL, N'Warszawa', '2025-03-21 00:00:00.000', '2025-03-21 00:00:00.000', '2025-03-20 00:00:00.000', 1, 1, 2, '2025-04-04 00:00:00.000', 156.00, 20.76, 176.76, 176.76, 176.76, 'PLN', N'', 1)
+INSERT INTO dbo.dok_Pozycja (ob_Id, ob_DoId, ob_Znak, ob_DokHanId, ob_DokMagId, ob_TowId, ob_Ilosc, ob_Jm, ob_CenaNetto, ob_CenaBrutto,
+    ob_VatId, ob_VatProc, ob_WartNetto, ob_WartVat, ob_WartBrutto) VALUES
+    (16, NULL, 1, 6, NULL, 1, 60, N'szt.', 1.20, 1.48, 1, 23, 72.00, 16.56, 88.56),
+    (17, NULL, 1, 6, NULL, 2, 24, N'szt.', 3.50, 3.68, 3, 5, 84.00, 4.20, 88.20),
+    (18, 16, 1, NULL, 7, 1, 60, N'szt.', 1.20, 1.48, 1, 23, 72.00, 16.56, 88.56),
+    (19, 17, 1, NULL, 8, 2, 24, N'szt.', 3.50, 3.68, 3, 5, 84.00, 4.20, 88.20),
+    (20, 18, 0, 9, 7, 1, 60, N'szt.', 1.20, 1.48, 1, 23, 72.00, 16.56, 88.56),
+    (21, 19, 0, 9, 8, 2, 24, N'szt.', 3.50, 3.68, 3, 5, 84.00, 4.20, 88.20)
+INSERT INTO dbo.dok_Vat (vt_DokId, vt_VatId, vt_VatProc, vt_WartNetto, vt_WartVat, vt_WartBrutto) VALUES
+    (9, 1, 23, 72.00, 16.56, 88.56),
+    (9, 3, 5, 84.00, 4.20, 88.20)
 SET IDENTITY_INSERT dbo.dok_Pozycja OFF
 SET IDENTITY_INSERT dbo.dok__Dokument OFF

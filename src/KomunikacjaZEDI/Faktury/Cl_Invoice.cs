@@ -1336,7 +1336,7 @@ namespace KomunikacjaZEDI.Faktury
                                 }
 
                                 invoiceLineRow.InvoiceUnitGrossPrice =
-                                    invoiceLineRow.InvoiceUnitNetPrice + invoiceLineRow.TaxAmount;
+                                    invoiceLineRow.InvoiceUnitNetPrice * (1 + invoiceLineRow.TaxRate / 100);
 
                                 //linie dostaw
                                 if (vrclineDelivery)
@@ -1801,15 +1801,15 @@ namespace KomunikacjaZEDI.Faktury
                                 invVatLine.TaxCategoryCode = invoiceLineRow.TaxCategoryCode;
 
                                 invVatLine.TaxAmount = invoiceLineRow.NetAmount * (1 + invoiceLineRow.TaxRate / 100) - invoiceLineRow.NetAmount + invVatLine.TaxAmount;
-                                invVatLine.TaxableBasis = invoiceLineRow.TaxAmount + invVatLine.TaxableBasis;
+                                invVatLine.TaxableBasis = invoiceLineRow.NetAmount + invVatLine.TaxableBasis;
                                 invVatLine.TaxableAmount = invoiceLineRow.NetAmount + invVatLine.TaxableAmount;
-                                invVatLine.GrossAmount = (1 + invoiceLineRow.TaxRate / 100) * invoiceLineRow.NetAmount;
+                                invVatLine.GrossAmount = (1 + invoiceLineRow.TaxRate / 100) * invVatLine.TaxableAmount;
 
                                 ///correction
                                 invVatLine.PreviousTaxRate = invoiceLineRow.PreviousTaxRate;
                                 invVatLine.PreviousTaxCategoryCode = invVatLine.TaxCategoryCode;
                                 invVatLine.PreviousTaxAmount = invoiceLineRow.PreviousTaxAmount + invVatLine.PreviousTaxAmount;
-                                invVatLine.PreviousTaxableBasis = invoiceLineRow.PreviousTaxAmount + invVatLine.PreviousTaxAmount;
+                                invVatLine.PreviousTaxableBasis = invoiceLineRow.PreviousNetAmount + invVatLine.PreviousTaxableAmount;
                                 invVatLine.PreviousTaxableAmount = invoiceLineRow.PreviousNetAmount + invVatLine.PreviousTaxableAmount;
                                 invVatLine.PreviousGrossAmount = invoiceLineRow.PreviousNetAmount * (1 + invoiceLineRow.PreviousTaxRate / 100) + invVatLine.PreviousGrossAmount;
 
@@ -1817,9 +1817,9 @@ namespace KomunikacjaZEDI.Faktury
                                 // becomes 0.13 and -0.125 becomes -0.13. The pass below sets this
                                 // field again from the taxable amounts.
                                 invVatLine.CorrectionTaxAmount = Math.Round(invVatLine.TaxAmount, 2, MidpointRounding.AwayFromZero) - Math.Round(invVatLine.PreviousTaxAmount, 2, MidpointRounding.AwayFromZero);
-                                invVatLine.CorrectionTaxableBasis = invVatLine.PreviousTaxableBasis - invVatLine.TaxableBasis;
+                                invVatLine.CorrectionTaxableBasis = invVatLine.TaxableBasis - invVatLine.PreviousTaxableBasis;
                                 invVatLine.CorrectionTaxableAmount = invVatLine.TaxableAmount - invVatLine.PreviousTaxableAmount;
-                                invVatLine.CorrectionGrossAmount = invVatLine.PreviousGrossAmount - invVatLine.GrossAmount;
+                                invVatLine.CorrectionGrossAmount = invVatLine.GrossAmount - invVatLine.PreviousGrossAmount;
 
                                 if (invVatLineIsNull)
                                 {
