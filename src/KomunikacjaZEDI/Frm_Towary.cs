@@ -302,8 +302,6 @@ namespace KomunikacjaZEDI
         {
             // The grid still on the loaded item means a user edit; a different current row with a
             // pending edit means the selection moved away unsaved.
-            // bez wczytanych towarów nie ma czego kontrolować
-            if (grvTowary.RowCount == 0) return;
             if (Convert.ToInt32(((DataRowView)zzskzeKontrahentTowarPobierzBindingSource.Current)["tw_Id"]) == vrcTowarId)
             {
                 vrcEdycja = true;

@@ -305,16 +305,26 @@ namespace DevExpress.XtraEditors
             {
                 string vrlTekst = Text;
                 vrcWewn = true;
+                vrcElementy = true;
                 try
                 {
                     BeginUpdate();
                     Items.Clear();
                     foreach (object o in vrcProperties.Items) Items.Add(o);
                     EndUpdate();
+                    vrcWewn = false;
+                    Text = vrlTekst;
                 }
-                finally { vrcWewn = false; }
-                Text = vrlTekst;
+                finally { vrcWewn = false; vrcElementy = false; }
             };
+        }
+
+        // Setting the items (designer) selects the matching item again without raising SelectedIndexChanged.
+        private bool vrcElementy;
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            if (!vrcElementy) base.OnSelectedIndexChanged(e);
         }
 
         public RepositoryItemComboBox Properties { get { return vrcProperties; } }
