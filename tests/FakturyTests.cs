@@ -70,7 +70,7 @@ namespace KomunikacjaZEDI.Tests
         }
 
         /// <summary>Eksport dokumentu bez żadnego okna; zwraca zapisany XML.</summary>
-        static XElement Eksportuj(int dokId, bool dublikat = false)
+        XElement Eksportuj(int dokId, bool dublikat = false)
         {
             Cl_Invoice eksport = new Cl_Invoice(new SqlConnection(Baza.CiagPolaczenia)) { Dublikat = dublikat };
             using (Okna okna = new Okna())
@@ -78,8 +78,10 @@ namespace KomunikacjaZEDI.Tests
                 eksport.GenerateStandard(Dokument(dokId));
                 Assert.Empty(okna.Widziane);
             }
-            return XElement.Load(eksport.Plik);
+            return XElement.Load(Pliki().OrderBy(File.GetLastWriteTimeUtc).Last());
         }
+
+        string[] Pliki() => Directory.Exists(katalog) ? Directory.GetFiles(katalog, "*.xml", SearchOption.AllDirectories) : new string[0];
 
         static string W(XElement x, params string[] sciezka) =>
             sciezka.Aggregate(x, (e, n) => e?.Element(n))?.Value;
@@ -208,7 +210,6 @@ namespace KomunikacjaZEDI.Tests
                 Assert.EndsWith("Nie ustawiono poprawnie parametrów aplikacji. Czy zrobić to teraz?", okna.Widziane[0]);
                 Assert.StartsWith("Frm_Ustawienia", okna.Widziane[1]);
             }
-            Assert.Null(eksport.Plik);
             Assert.False(Directory.Exists(katalog));
             Assert.Equal(0, Baza.Skalar("SELECT COUNT(*) FROM zzt_edi_DokumentEksport WHERE de_dokId = @id", new SqlParameter("@id", 4)));
         }
@@ -271,7 +272,7 @@ namespace KomunikacjaZEDI.Tests
                 eksport.GenerateStandard(Dokument(4));
                 Assert.Contains("Brak ILN kupującego dla dokumentu: FS 2/2025.", Assert.Single(okna.Widziane));
             }
-            Assert.Null(eksport.Plik);
+            Assert.Empty(Pliki());
             Assert.Equal(0, Baza.Skalar("SELECT COUNT(*) FROM zzt_edi_DokumentEksport WHERE de_dokId = @id", new SqlParameter("@id", 4)));
         }
     }

@@ -40,7 +40,6 @@ namespace KomunikacjaZEDI.Faktury
         private bool vrcDublikat;
         private bool vrclineDelivery;
         private int vrlPodtyp;
-        private string vrcPlik;
 
         #endregion
 
@@ -99,14 +98,6 @@ namespace KomunikacjaZEDI.Faktury
         {
             get { return vrcDublikat; }
             set { vrcDublikat = value; }
-        }
-
-        /// <summary>
-        /// Ścieżka ostatnio zapisanego pliku XML; null, dopóki żaden nie powstał.
-        /// </summary>
-        public string Plik
-        {
-            get { return vrcPlik; }
         }
 
         #endregion
@@ -624,7 +615,6 @@ namespace KomunikacjaZEDI.Faktury
 
                 vrlXml.WriteEndElement();
             }
-            vrcPlik = vrlPlik;
         }
 
         private static bool Podsumowanie(DataColumn vrpKolumna)

@@ -38,11 +38,6 @@ namespace KomunikacjaZEDI.Faktury
             }
         }
 
-        public override int ZwrocIloscRekordow()
-        {
-            return grvDokumenty.RowCount;
-        }
-
         /// <summary>
         /// Eksportuje zaznaczone dokumenty; dokument już wyeksportowany idzie jako duplikat.
         /// </summary>
