@@ -1,3 +1,4 @@
+using System.Configuration;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -19,6 +20,14 @@ namespace KomunikacjaZEDI.Tests
         }
 
         static void Kliknij(Form okno, string przycisk) => Okna.Pole<Button>(okno, przycisk).PerformClick();
+
+        [Fact]
+        public void Polaczenie_ZPlikuKonfiguracjiProcesu()
+        {
+            // tests/App.config zapisuje połączenie inaczej niż wartość domyślna ustawienia
+            Assert.Equal(ConfigurationManager.ConnectionStrings["KomunikacjaZEDI.Properties.Settings.ECODConnectionString"].ConnectionString,
+                Properties.Settings.Default.ECODConnectionString);
+        }
 
         [Fact]
         public void OknoGlowne_OtwieraAdministracje()
