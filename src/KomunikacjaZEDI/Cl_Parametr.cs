@@ -216,6 +216,24 @@ namespace KomunikacjaZEDI
         }
 
         /// <summary>
+        /// Wartość parametru jako tekst; brak parametru albo wartości daje pusty tekst.
+        /// </summary>
+        public string PobierzTekst(string vrpNazwa)
+        {
+            Cl_Parametr vlpParametr = Pobierz(vrpNazwa);
+            return vlpParametr == null || vlpParametr.Wartosc == null ? "" : vlpParametr.Wartosc.ToString();
+        }
+
+        /// <summary>
+        /// Parametr "True"/"False"; brak parametru to False.
+        /// </summary>
+        public bool PobierzLogiczny(string vrpNazwa)
+        {
+            bool vlpWartosc;
+            return bool.TryParse(PobierzTekst(vrpNazwa), out vlpWartosc) && vlpWartosc;
+        }
+
+        /// <summary>
         /// Ustawienie wartości parametru
         /// </summary>
         public void Aktualizuj(string vrpNazwa, object vrpWartosc, string vrpOpis)

@@ -19,17 +19,7 @@ namespace KomunikacjaZEDI
 
         private void mnuUstawienia_Click(object sender, EventArgs e)
         {
-            try
-            {
-                using (Frm_Ustawienia vrlOkno = new Frm_Ustawienia())
-                {
-                    vrlOkno.ShowDialog(this);
-                }
-            }
-            catch (Exception ex)
-            {
-                Cl_Wspolna.Blad(ex.Message);
-            }
+            PokazOkno(() => new Frm_Ustawienia());
         }
 
         #region Moduły
@@ -68,9 +58,14 @@ namespace KomunikacjaZEDI
 
         private void mnuAdministracja_Click(object sender, EventArgs e)
         {
+            PokazOkno(() => new Frm_Administracja());
+        }
+
+        private void PokazOkno(Func<Form> vrpOkno)
+        {
             try
             {
-                using (Frm_Administracja vrlOkno = new Frm_Administracja())
+                using (Form vrlOkno = vrpOkno())
                 {
                     vrlOkno.ShowDialog(this);
                 }

@@ -44,7 +44,6 @@ namespace InsERT
     public bool Rezerwacja { get; set; }
     /// <summary>dok_Id once saved, otherwise null.</summary>
     public object Identyfikator { get; private set; }
-    public string NumerPelny { get; private set; } = "";
 
     /// <summary>Stores the new document and its lines in one transaction.</summary>
     public void Zapisz()
@@ -122,7 +121,6 @@ namespace InsERT
           }
           vrlTransakcja.Commit();
           Identyfikator = vrlDokId;
-          NumerPelny = vrlNrPelny;
         }
       }
     }
@@ -141,8 +139,6 @@ namespace InsERT
       vrcLista = vrpLista;
       vrcCiagPolaczenia = vrpCiagPolaczenia;
     }
-
-    public int Liczba { get { return vrcLista.Count; } }
 
     /// <summary>Adds a line of the goods with that tw_Id, in the goods' unit; returns the SuPozycja.</summary>
     public object Dodaj(object vrpTowarId)

@@ -167,12 +167,9 @@ public static class Functions
         };
     }
 
-    static object Rounded(object o, Func<double, double> f) { o = N(o); return o == null ? null : o is long ? o : f(Num(o)); }
-
     public static void Register(SqliteConnection c)
     {
         c.CreateFunction("tsql_add", (object a, object b) => Add(a, b));
-        c.CreateFunction("tsql_newid", () => Guid.NewGuid().ToString().ToUpperInvariant());
         c.CreateFunction("tsql_objid", (string n) => (long)ObjId(n));
         c.CreateFunction("tsql_div", (object a, object b) => Arith('/', a, b));
         c.CreateFunction("tsql_convert", (object t, object v, object s, object tr) => Convert4(t, v, s, tr));
@@ -188,8 +185,6 @@ public static class Functions
         c.CreateFunction("tsql_right", (object s, object n) => { var str = S(s); if (str == null || N(n) == null) return null; int k = Math.Max(0, (int)Num(n)); return k >= str.Length ? str : str[^k..]; });
         c.CreateFunction("tsql_replace", (object s, object f, object r) =>
             S(s) == null || S(f) == null || S(r) == null ? null : S(f) == "" ? S(s) : S(s).Replace(S(f), S(r), StringComparison.OrdinalIgnoreCase));
-        c.CreateFunction("tsql_ceiling", (object o) => Rounded(o, Math.Ceiling));
-        c.CreateFunction("tsql_floor", (object o) => Rounded(o, Math.Floor));
         c.CreateFunction("tsql_year", (object d) => N(d) == null ? null : (object)(long)Conv.Date(N(d)).Year);
         c.CreateFunction("tsql_month", (object d) => N(d) == null ? null : (object)(long)Conv.Date(N(d)).Month);
         c.CreateFunction("tsql_day", (object d) => N(d) == null ? null : (object)(long)Conv.Date(N(d)).Day);
@@ -197,8 +192,6 @@ public static class Functions
         c.CreateFunction("tsql_dateadd", (object p, object n, object d) => DateAdd(p, n, d));
         c.CreateFunction("tsql_datediff", (object p, object a, object b) => DateDiff(p, a, b));
         c.CreateFunction("tsql_space", (object n) => N(n) == null ? null : new string(' ', Math.Max(0, (int)Num(n))));
-        c.CreateFunction("tsql_replicate", (object s, object n) => S(s) == null || N(n) == null ? null : string.Concat(Enumerable.Repeat(S(s), Math.Max(0, (int)Num(n)))));
-        c.CreateFunction("tsql_isnumeric", (object v) => N(v) is long or double ? 1L : N(v) is string s && Conv.IsNum(s, out _) ? 1L : 0L);
         c.CreateFunction("tsql_concat", (object[] a) => string.Concat(a.Select(x => S(x) ?? "")));
         c.CreateFunction("upper", (object s) => S(s)?.ToUpperInvariant());
         c.CreateFunction("lower", (object s) => S(s)?.ToLowerInvariant());

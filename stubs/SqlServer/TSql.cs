@@ -504,7 +504,6 @@ public sealed class Emitter
                     return "tsql_convert(" + Lit(ty) + ", " + e + ", " + style + ", " + (t.U == "CONVERT" ? "0" : "1") + ")";
                 }
                 case "CURRENT_TIMESTAMP": castStart = P; P++; castEnd = P; castType = "datetime"; return Now;
-                case "CURRENT_USER": case "SESSION_USER": case "SYSTEM_USER": P++; return "'dbo'";
             }
         }
         // function call?
@@ -565,7 +564,7 @@ public sealed class Emitter
             if (Is("ORDER")) { P += 2; var l = new List<string>(); do { var e = Expr() + " COLLATE NOCASE"; if (Eat("DESC")) e += " DESC"; else Eat("ASC"); l.Add(e); } while (EatOp(",")); o.Add("ORDER BY " + string.Join(", ", l)); }
             WantOp(")"); over = " OVER (" + string.Join(" ", o) + ")";
         }
-        if (name is "GETDATE" or "SYSDATETIME" or "GETUTCDATE" or "DATEADD") { castStart = start; castEnd = P; castType = "datetime"; }
+        if (name is "GETDATE" or "DATEADD") { castStart = start; castEnd = P; castType = "datetime"; }
         if (name is "ISNULL" or "COALESCE") { isnStart = start; isnEnd = P; isnArg = firstPlain ? args[0] : null; }
         string A(int i) => i < args.Count ? args[i] : "NULL";
         string J() => string.Join(", ", args);
@@ -578,10 +577,9 @@ public sealed class Emitter
         switch (name)
         {
             case "ISNULL": return "ifnull(" + J() + ")";
-            case "GETDATE": case "SYSDATETIME": case "GETUTCDATE": return Now;
+            case "GETDATE": return Now;
             case "SCOPE_IDENTITY": return C?.SysVar("@@IDENTITY") ?? "NULL";
             case "LEN": return "length(rtrim(" + A(0) + ", ' '))";
-            case "DATALENGTH": return "length(CAST(" + A(0) + " AS BLOB))";
             case "SUBSTRING": return "substr(" + J() + ")";
             case "CHARINDEX": return "tsql_charindex(" + J() + ")";
             case "LEFT": return "substr(" + A(0) + ", 1, " + A(1) + ")";
@@ -590,18 +588,11 @@ public sealed class Emitter
             case "RTRIM": return "rtrim(" + A(0) + ", ' ')";
             case "TRIM": return "trim(" + A(0) + ", ' ')";
             case "REPLACE": return "tsql_replace(" + J() + ")";
-            case "CEILING": return "tsql_ceiling(" + A(0) + ")";
-            case "IIF": return "CASE WHEN " + A(0) + " THEN " + A(1) + " ELSE " + A(2) + " END";
-            case "COUNT_BIG": name = "COUNT"; break;
-            case "NEWID": return "tsql_newid()";
-            case "USER_NAME": case "SUSER_SNAME": case "SUSER_NAME": return "'dbo'";
-            case "HOST_NAME": return "'localhost'";
-            case "APP_NAME": return "''";
             case "DB_NAME": case "OBJECT_ID": case "COL_LENGTH": case "IDENT_CURRENT": case "DB_ID":
                 if (C == null) return "NULL";
                 throw new SqlError(8116, $"Argument data type is not supported by {name} on this server (literal arguments only).");
         }
-        string[] own = { "YEAR", "MONTH", "DAY", "DATEADD", "DATEDIFF", "DATEPART", "SPACE", "REPLICATE", "ISNUMERIC", "CONCAT", "FLOOR" };
+        string[] own = { "YEAR", "MONTH", "DAY", "DATEADD", "DATEDIFF", "DATEPART", "SPACE", "CONCAT" };
         if (own.Contains(name)) return "tsql_" + name.ToLowerInvariant() + "(" + J() + ")";
         return name.ToLowerInvariant() + "(" + (distinct ? "DISTINCT " : "") + J() + ")" + over;
     }

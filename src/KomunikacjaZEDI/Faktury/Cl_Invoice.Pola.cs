@@ -104,20 +104,6 @@ namespace KomunikacjaZEDI.Faktury
 
         #region Parametry i zapytania
 
-        // wartość parametru jako tekst; brak parametru daje pusty tekst
-        private string Ustawienie(string vrpNazwa)
-        {
-            Cl_Parametr vrlParametr = vrcParametr.Pobierz(vrpNazwa);
-            return vrlParametr == null || vrlParametr.Wartosc == null ? "" : vrlParametr.Wartosc.ToString();
-        }
-
-        // parametr "True"/"False"; brak parametru to False
-        private bool UstawienieLogiczne(string vrpNazwa)
-        {
-            bool vrlWartosc;
-            return bool.TryParse(Ustawienie(vrpNazwa), out vrlWartosc) && vrlWartosc;
-        }
-
         private static SqlParameter ParametrSql(string vrpNazwa, object vrpWartosc)
         {
             return new SqlParameter(vrpNazwa, vrpWartosc ?? DBNull.Value);
@@ -275,7 +261,7 @@ namespace KomunikacjaZEDI.Faktury
             int vrlFakturaId = vrpDokument.dok_Typ == 2 ? vrpDokument.dok_Id : (vrpDokument.Isdok_DoDokIdNull() ? 0 : vrpDokument.dok_DoDokId);
             string vrlNumer = "";
 
-            if (UstawienieLogiczne("GetWarehouseShipmentNumberFromZK"))
+            if (vrcParametr.PobierzLogiczny("GetWarehouseShipmentNumberFromZK"))
             {
                 DataRow vrlZamowienie = PobierzZamowienie(vrlFakturaId);
                 vrlNumer = vrlZamowienie == null ? "" : Convert.ToString(vrlZamowienie["dok_Podtytul"]).Trim();
@@ -284,12 +270,12 @@ namespace KomunikacjaZEDI.Faktury
             {
                 vrlNumer = Convert.ToString(Skalar("SELECT MIN(w.dok_NrPelny) FROM dok_Pozycja p INNER JOIN dok__Dokument w ON w.dok_Id = p.ob_DokMagId " +
                     "WHERE p.ob_DokHanId = @dok_Id AND w.dok_Typ = 11", ParametrSql("@dok_Id", vrlFakturaId)));
-                if (!UstawienieLogiczne("PZDRSTA"))
+                if (!vrcParametr.PobierzLogiczny("PZDRSTA"))
                 {
                     vrlNumer = RemovePrefix(vrlNumer);
                 }
             }
-            if (vrlNumer.Length == 0 && UstawienieLogiczne("GetWarehouseShipmentNumber"))
+            if (vrlNumer.Length == 0 && vrcParametr.PobierzLogiczny("GetWarehouseShipmentNumber"))
             {
                 vrlNumer = vrpDokument.dok_Podtytul.Trim();
             }
@@ -317,7 +303,7 @@ namespace KomunikacjaZEDI.Faktury
                 case 11:
                     vrpPozycja.ReferenceType = "DQ";
                     string vrlNumer = Convert.ToString(vrlDokument["dok_NrPelny"]);
-                    vrpPozycja.DespatchNumber = Obetnij(UstawienieLogiczne("PZDRSTA") ? vrlNumer : RemovePrefix(vrlNumer), 35);
+                    vrpPozycja.DespatchNumber = Obetnij(vrcParametr.PobierzLogiczny("PZDRSTA") ? vrlNumer : RemovePrefix(vrlNumer), 35);
                     break;
                 case 16:
                     vrpPozycja.ReferenceType = "ON";
@@ -415,7 +401,7 @@ namespace KomunikacjaZEDI.Faktury
         /// </summary>
         private string AddPlElement(string vrpNIP)
         {
-            if (!UstawienieLogiczne("PLElement") || string.IsNullOrWhiteSpace(vrpNIP) ||
+            if (!vrcParametr.PobierzLogiczny("PLElement") || string.IsNullOrWhiteSpace(vrpNIP) ||
                 vrpNIP.Trim().StartsWith("PL", StringComparison.OrdinalIgnoreCase))
             {
                 return vrpNIP;
@@ -433,15 +419,15 @@ namespace KomunikacjaZEDI.Faktury
                 "FROM adr__Ewid a LEFT JOIN sl_Panstwo pa ON pa.pa_Id = a.adr_IdPanstwo WHERE ";
             DataRow vrlAdres = null;
 
-            if (UstawienieLogiczne("GetAdditionalDeliveryAdress"))
+            if (vrcParametr.PobierzLogiczny("GetAdditionalDeliveryAdress"))
             {
                 vrlAdres = Wiersz(vrlSql + "a.adr_Id = (SELECT dok_OdbiorcaAdreshId FROM dok__Dokument WHERE dok_Id = @dok_Id)", ParametrSql("@dok_Id", vrpDokId));
             }
-            if (vrlAdres == null && UstawienieLogiczne("DeliveryAddress"))
+            if (vrlAdres == null && vrcParametr.PobierzLogiczny("DeliveryAddress"))
             {
                 vrlAdres = Wiersz(vrlSql + "a.adr_IdObiektu = @kh_Id AND a.adr_TypAdresu = 2", ParametrSql("@kh_Id", vrpOdbiorcaId));
             }
-            if (vrlAdres == null && UstawienieLogiczne("GetAddressToDeliveryFromBuyer"))
+            if (vrlAdres == null && vrcParametr.PobierzLogiczny("GetAddressToDeliveryFromBuyer"))
             {
                 vrlAdres = Wiersz(vrlSql + "a.adr_IdObiektu = @kh_Id AND a.adr_TypAdresu = 1", ParametrSql("@kh_Id", vrpOdbiorcaId));
             }
@@ -518,17 +504,17 @@ namespace KomunikacjaZEDI.Faktury
 
             // numer faktury (PZDRSTK) albo korekty (PZDRSTKK) z przedrostkiem lub bez; korekta może mieć krótki przedrostek
             string vrlNumer = vrlFaktura.InvoiceNumber;
-            if (!UstawienieLogiczne(vrlKorekta ? "PZDRSTKK" : "PZDRSTK"))
+            if (!vrcParametr.PobierzLogiczny(vrlKorekta ? "PZDRSTKK" : "PZDRSTK"))
             {
                 vrlNumer = RemovePrefix(vrlNumer);
             }
-            else if (vrlKorekta && UstawienieLogiczne("ShortCorrectionPrefix") && vrlNumer.IndexOf(' ') > 1)
+            else if (vrlKorekta && vrcParametr.PobierzLogiczny("ShortCorrectionPrefix") && vrlNumer.IndexOf(' ') > 1)
             {
                 vrlNumer = vrlNumer.Substring(0, 1) + vrlNumer.Substring(vrlNumer.IndexOf(' '));
             }
             vrlFaktura.InvoiceNumber = vrlNumer;
 
-            if (UstawienieLogiczne("RemoveWhiteCharactersFromDocumentNumber"))
+            if (vrcParametr.PobierzLogiczny("RemoveWhiteCharactersFromDocumentNumber"))
             {
                 BezSpacji(vrlFaktura, "InvoiceNumber");
                 BezSpacji(vrlFaktura, "InvoiceReferenceNumber");
@@ -540,15 +526,15 @@ namespace KomunikacjaZEDI.Faktury
             }
 
             // katalog: bez podfolderów, podfolder z GLN kupującego albo podfolder z datą eksportu
-            string vrlKatalog = Ustawienie(vrlKorekta ? "KK" : "KF");
-            if (!UstawienieLogiczne("SaveWithoutFolder"))
+            string vrlKatalog = vrcParametr.PobierzTekst(vrlKorekta ? "KK" : "KF");
+            if (!vrcParametr.PobierzLogiczny("SaveWithoutFolder"))
             {
-                vrlKatalog = Path.Combine(vrlKatalog, UstawienieLogiczne("KatalogZFak") ? NazwaPliku(vrlFaktura.Buyer_ILN) : DateTime.Today.ToString("yyyy-MM-dd"));
+                vrlKatalog = Path.Combine(vrlKatalog, vrcParametr.PobierzLogiczny("KatalogZFak") ? NazwaPliku(vrlFaktura.Buyer_ILN) : DateTime.Today.ToString("yyyy-MM-dd"));
             }
             Directory.CreateDirectory(vrlKatalog);
 
             string vrlNazwa = NazwaPliku(vrlFaktura.InvoiceNumber);
-            if (UstawienieLogiczne("AddDescToFileName"))
+            if (vrcParametr.PobierzLogiczny("AddDescToFileName"))
             {
                 vrlNazwa = (vrlKorekta ? "Korekta_" : "Faktura_") + (vrcDublikat ? "duplikat_" : "") + vrlNazwa;
             }

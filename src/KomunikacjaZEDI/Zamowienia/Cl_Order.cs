@@ -227,7 +227,7 @@ namespace KomunikacjaZEDI.Zamowienia
             string vrlLokalizacja = Parametr("LokalizacjaEAN", "EAN");
             Cl_Parametr vrlParametrKh = vrcParametr.Pobierz(vrlKhId.ToString());
             int vrlPole = vrlParametrKh != null ? Convert.ToInt32(vrlParametrKh.Wartosc.ToString()) + 1 : Convert.ToInt32(Parametr("PEANZK", "1"));
-            bool vrlCeny = ParametrBool("CenyNaZam");
+            bool vrlCeny = vrcParametr.PobierzLogiczny("CenyNaZam");
             List<string> vrlPominiete = new List<string>();
             List<object[]> vrlPozycje = new List<object[]>();
             foreach (_Document_Order._Line_ItemRow vrlLinia in vrpZamowienie.Get_Line_ItemRows())
@@ -237,7 +237,7 @@ namespace KomunikacjaZEDI.Zamowienia
                 int vrlTowarId = ZnajdzTowar(vrlKod, vrlPole, vrlKhId, out vrlJm);
                 if (vrlTowarId == 0)
                 {
-                    if (!ParametrBool("ZamZBlednymTowarem"))
+                    if (!vrcParametr.PobierzLogiczny("ZamZBlednymTowarem"))
                         throw new Exception("Nie znaleziono towaru " + vrlKod + " (pozycja " + vrlLinia.LineNumber + ").");
                     vrlPominiete.Add(vrlKod);
                     continue;
@@ -251,14 +251,14 @@ namespace KomunikacjaZEDI.Zamowienia
             DateTime vrlData = Data(vrpZamowienie.OrderDate, DateTime.Today);
             DateTime vrlTermin = Data(vrpZamowienie.ExpectedDeliveryDate, vrlData);
             string vrlUwagi = vrpZamowienie.Remarks;
-            if (ParametrBool("CopyOrderNumberToDesc"))
+            if (vrcParametr.PobierzLogiczny("CopyOrderNumberToDesc"))
                 vrlUwagi = ("Zamówienie " + vrpZamowienie.OrderNumber + " " + vrlUwagi).Trim();
 
             // miejsce dostawy: odbiorca o numerze GLN z DeliveryPoint (albo UltimateCustomer)
             int vrlOdbiorcaId = vrlKhId;
-            if (ParametrBool("ImportDeliveryAdress"))
+            if (vrcParametr.PobierzLogiczny("ImportDeliveryAdress"))
             {
-                string vrlGlnDostawy = ParametrBool("UltimateCustomer") && vrpZamowienie.UltimateCustomer_ILN != ""
+                string vrlGlnDostawy = vrcParametr.PobierzLogiczny("UltimateCustomer") && vrpZamowienie.UltimateCustomer_ILN != ""
                     ? vrpZamowienie.UltimateCustomer_ILN : vrpZamowienie.DeliveryPoint_ILN;
                 string vrlSymbol;
                 if (vrlGlnDostawy != "" && !ZnajdzKontrahenta(vrlGlnDostawy, out vrlOdbiorcaId, out vrlSymbol))
@@ -303,7 +303,7 @@ namespace KomunikacjaZEDI.Zamowienia
 
             // plik do katalogu zaimportowanych, z rozszerzeniem _xml, gdy tak ustawiono
             string vrlNazwa = Path.GetFileName(vrpZamowienie.plik);
-            if (ParametrBool("ChangeExtension"))
+            if (vrcParametr.PobierzLogiczny("ChangeExtension"))
                 vrlNazwa = Path.ChangeExtension(vrlNazwa, "_xml");
             string vrlCel = Path.Combine(vrpKatalog, vrlNazwa);
             if (File.Exists(vrlCel))
@@ -337,7 +337,7 @@ namespace KomunikacjaZEDI.Zamowienia
                 vrlGln = vrpGln;
 
             string vrlPole = "kh_REGON";
-            if (ParametrBool("ZamKuPW"))
+            if (vrcParametr.PobierzLogiczny("ZamKuPW"))
             {
                 int vrlNumer = Convert.ToInt32(Parametr("ZamKuPWNr", "0"));
                 if (vrlNumer < 1 || vrlNumer > 8)
@@ -402,15 +402,8 @@ namespace KomunikacjaZEDI.Zamowienia
 
         private string Parametr(string vrpNazwa, string vrpDomyslna)
         {
-            Cl_Parametr vrlParametr = vrcParametr.Pobierz(vrpNazwa);
-            string vrlWartosc = vrlParametr == null || vrlParametr.Wartosc == null ? "" : vrlParametr.Wartosc.ToString().Trim();
+            string vrlWartosc = vrcParametr.PobierzTekst(vrpNazwa).Trim();
             return vrlWartosc == "" ? vrpDomyslna : vrlWartosc;
-        }
-
-        private bool ParametrBool(string vrpNazwa)
-        {
-            bool vrlWartosc;
-            return bool.TryParse(Parametr(vrpNazwa, "False"), out vrlWartosc) && vrlWartosc;
         }
 
         private static decimal Liczba(string vrpTekst)
