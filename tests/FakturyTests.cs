@@ -165,6 +165,27 @@ namespace KomunikacjaZEDI.Tests
         }
 
         [Fact]
+        public void Eksport_PozycjaBezPozycjiZrodlowej()
+        {
+            // FS 3 (zbiorcza) i KFS 1 z dopisaną usługą bez pozycji źródłowej (ob_DoId NULL)
+            const string dopisz = "INSERT INTO dok_Pozycja (ob_DoId, ob_Znak, ob_DokHanId, ob_TowId, ob_TowRodzaj, ob_Ilosc, ob_Jm, ob_CenaNetto, ob_CenaBrutto, " +
+                "ob_VatId, ob_VatProc, ob_WartNetto, ob_WartVat, ob_WartBrutto) VALUES (NULL, 1, @dok, 4, 2, 1, 'usł.', 10, 12.30, 1, 23, 10, 2.30, 12.30)";
+            Baza.Skalar(dopisz, new SqlParameter("@dok", 9));
+            Baza.Skalar(dopisz, new SqlParameter("@dok", 5));
+            try
+            {
+                XElement fs3 = Eksportuj(9), kfs = Eksportuj(5);
+                Assert.Equal(new[] { "1.00", "10.00", "2.30" }, new[] { "InvoiceQuantity", "NetAmount", "TaxAmount" }.Select(n => W(Linie(fs3)[2], n)));
+                Assert.Equal(new[] { "0.00", "1.00", "10.00", "10.00" },
+                    new[] { "PreviousInvoiceQuantity", "InvoiceQuantity", "NetAmount", "CorrectionNetAmount" }.Select(n => W(Linie(kfs)[2], n)));
+            }
+            finally
+            {
+                Baza.Skalar("DELETE FROM dok_Pozycja WHERE ob_DoId IS NULL AND ob_TowId = 4 AND ob_DokHanId IN (5, 9)");
+            }
+        }
+
+        [Fact]
         public void ModulFaktury_PonownyEksportJestDuplikatem()
         {
             Niewyeksportowane(4, 5);

@@ -314,7 +314,7 @@ namespace KomunikacjaZEDI.Faktury
                                             else
                                             {
                                                 invoiceRow.BuyerOrderNumber =
-                                                    vrpInvoice.dok_Podtytul.Remove(34);
+                                                    vrpInvoice.dok_Podtytul.Remove(35).Trim();
 
                                                 Cl_Wspolna.Komunikat(
                                                     "Dla faktury o numerze " + vrpInvoice.dok_NrPelny +
@@ -852,9 +852,8 @@ namespace KomunikacjaZEDI.Faktury
                         invoiceRow.Seller_TaxID =
                             sellerFromSubiekt2.adr_NIP.Replace("-", "").Replace(" ", "");
                         invoiceRow.Seller_AccountNumber = sellerFromSubiekt2.rb_Numer;
-                        // Unlike buyer and payer, this comparison is made before dashes and spaces
-                        // are removed.
-                        if (invoiceRow.Seller_AccountNumber == "Numerrachunku")
+                        // Like buyer and payer, the text is compared without dashes and spaces.
+                        if (invoiceRow.Seller_AccountNumber.Replace("-", "").Replace(" ", "") == "Numerrachunku")
                         {
                             invoiceRow.Seller_AccountNumber = "";
                         }
@@ -1280,8 +1279,9 @@ namespace KomunikacjaZEDI.Faktury
 
                                 // Subtype 2 is the case where delivery lines are on
                                 // (vrclineDelivery). There the amounts come from the combined
-                                // query row; otherwise from the invoice line itself.
-                                if (!(vrpInvoice.dok_Podtyp == 2))
+                                // query row; otherwise, or for a line with no source line, from
+                                // the invoice line itself.
+                                if (!(vrpInvoice.dok_Podtyp == 2) || !readerDo.HasRows)
                                 {
                                     //tworzenie v1
 
@@ -1357,10 +1357,14 @@ namespace KomunikacjaZEDI.Faktury
                                         invoiceLineRow.DeliveryLocationNumber = vrpInvoice.kh_REGON;
                                     }
 
-                                    // The header delivery date is overwritten on every line, so
-                                    // the last line's source document date is the one kept.
-                                    invoiceRow.DeliveryDate = Convert.ToDateTime(readerDo["dok_DataWyst"]);
-                                    invoiceLineRow.DeliveryDate = Convert.ToDateTime(readerDo["dok_DataWyst"]);
+                                    // The header delivery date is overwritten on every line with a
+                                    // source line, so the last such line's source document date is
+                                    // the one kept.
+                                    if (readerDo.HasRows)
+                                    {
+                                        invoiceRow.DeliveryDate = Convert.ToDateTime(readerDo["dok_DataWyst"]);
+                                        invoiceLineRow.DeliveryDate = Convert.ToDateTime(readerDo["dok_DataWyst"]);
+                                    }
                                     if (Convert.ToBoolean(vrcParametr.Pobierz("NrFakWDost").Wartosc))
                                     {
                                         if (vrpInvoice.dok_NrPelny.Length > 35)
@@ -1447,10 +1451,11 @@ namespace KomunikacjaZEDI.Faktury
                                 var unitGrossPriceAfterCorrection = 0M;
                                 var unitGrossPriceBeforeCorrection = 0M;
 
-                                // pozycjaKorygowana must hold at least one row here. Its
-                                // vat_Symbol sets PreviousTaxCategoryCode below.
-                                var correctedPosition =
-                                    (pozycjaKorygowanaRow)vrcSubiektDS.pozycjaKorygowana.Rows[0];
+                                // The first row of pozycjaKorygowana is the corrected line. Its
+                                // vat_Symbol sets PreviousTaxCategoryCode below; a line with no
+                                // source line (empty table) uses its own.
+                                var correctedPosition = vrcSubiektDS.pozycjaKorygowana.Rows.Count > 0
+                                    ? (pozycjaKorygowanaRow)vrcSubiektDS.pozycjaKorygowana.Rows[0] : null;
 
                                 try
                                 {
@@ -1516,6 +1521,9 @@ namespace KomunikacjaZEDI.Faktury
                                 }
                                 catch (Exception)
                                 {
+                                    // A failed read ends this document, like any other error
+                                    // below, instead of exporting the line with zero amounts.
+                                    throw;
                                 }
 
                                 invoiceLineRow.InvoiceQuantity =
@@ -1561,7 +1569,7 @@ namespace KomunikacjaZEDI.Faktury
 
                                 // Only "zw" maps to "E" here. Every other symbol, including "oo",
                                 // gives "S".
-                                if (correctedPosition.vat_Symbol != "zw")
+                                if ((correctedPosition == null ? invoiceLine.vat_Symbol : correctedPosition.vat_Symbol) != "zw")
                                     invoiceLineRow.PreviousTaxCategoryCode = "S";
                                 else
                                     invoiceLineRow.PreviousTaxCategoryCode = "E";
