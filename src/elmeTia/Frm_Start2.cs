@@ -269,6 +269,8 @@ namespace elmeTia
                 // Reset first because the worker sets it only after scanning all databases; any
                 // error there leaves it false and the warning below is shown.
                 this.vrcPolaczono = false;
+                // Zatwierdź would change and close the connection the worker uses.
+                this.btnZatwierdz.Enabled = false;
                 this.backgroundWorker1.RunWorkerAsync();
 
                 // Blocks this handler until the worker ends while still pumping messages, so
@@ -298,6 +300,7 @@ namespace elmeTia
 			}
             finally
             {
+                this.btnZatwierdz.Enabled = true;
                 this.Cursor = Cursors.Default;
                 this.TopMost = true;
             }
@@ -433,9 +436,15 @@ namespace elmeTia
                         FileStream vlmFS = new FileStream(vlmPlik, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
                         XmlDocument vlmXmlDocument = new XmlDocument();
                         vlmXmlDocument.XmlResolver = null;
-                        vlmXmlDocument.Load(vlmFS);
-                        vlmFS.Flush();
-                        vlmFS.Close();
+                        try
+                        {
+                            vlmXmlDocument.Load(vlmFS);
+                            vlmFS.Flush();
+                        }
+                        finally
+                        {
+                            vlmFS.Close();
+                        }
                         XmlNode vlmXmlAppZboza_a = vlmXmlDocument.DocumentElement;
                         foreach (XmlNode vlmAppSettings in vlmXmlAppZboza_a)
                         {

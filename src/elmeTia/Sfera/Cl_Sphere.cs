@@ -36,6 +36,8 @@ namespace elmeTia.Sfera
       vrcOGT = new GTClass();
       vrcSubiekt = null;
       vrcNavireo = null;
+      // GT is released by Dispose or the finalizer even when the constructor throws below.
+      vrcMustDispose = true;
 
       if (vrcSystemType == InsertSystem.Navireo)
       {
@@ -96,8 +98,8 @@ namespace elmeTia.Sfera
         {
         }
 
-        // Only true once a connect method has initialised GT; until then nothing is ended or
-        // released here.
+        // True from the constructor on, once GT exists; the application objects are ended and
+        // released only if a connect method started them.
         if (vrcMustDispose)
         {
           if (vrcSubiekt != null)
