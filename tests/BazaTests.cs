@@ -91,6 +91,8 @@ namespace KomunikacjaZEDI.Tests
             List<string> widziane = WykonajPolecenie("CREATE TABLE zzt_test_Wycofany (id int) INSERT INTO zzt_test_Wycofany VALUES (1) INSERT INTO zzt_test_BrakTabeli VALUES (1)");
             Assert.Contains("zzt_test_BrakTabeli", widziane[2]);
             Assert.Equal(System.DBNull.Value, Baza.Skalar("SELECT OBJECT_ID(N'zzt_test_Wycofany')"));
+            // plik, który sam zatwierdza transakcję: błąd jej zatwierdzenia jest zgłaszany
+            Assert.Contains("SqlTransaction", WykonajPolecenie("CREATE TABLE zzt_test_Zatwierdzony (id int) COMMIT")[2]);
         }
 
         [Fact]

@@ -97,6 +97,18 @@ namespace KomunikacjaZEDI.Tests
                     Assert.Equal("5901234000048", Lista(modul).First(k => k.kh_Id == 2).kh_REGON);
                     Assert.Empty(okna.Widziane);
                 }
+                // numer pola 0 to brak pola własnego: zostaje REGON kontrahenta
+                UsunParametr("KuPW");
+                new Cl_Parametr(0, "KuPW", "0", "GLN z pola własnego").Zapisz();
+                using (Okna okna = new Okna())
+                using (Form okno = new Form())
+                {
+                    UC_CustomerSalesReport modul = Modul(okno);
+                    Assert.Equal("5901234000017", Lista(modul).First(k => k.kh_Id == 1).kh_REGON);
+                    modul.Odswiez();
+                    Assert.Equal("5901234000017", Lista(modul).First(k => k.kh_Id == 1).kh_REGON);
+                    Assert.Empty(okna.Widziane);
+                }
             }
             finally
             {
@@ -177,17 +189,33 @@ namespace KomunikacjaZEDI.Tests
             using (Okna okna = new Okna(Okna.Odpowiedz(DialogResult.Yes)))
             using (Frm_Towary okno = Towary(2))
             {
-                Wybierz(okno, 2);
-                Assert.Equal("", Pole<TextEdit>(okno, "frtxtGrade").Text);
                 Wybierz(okno, 3);
                 Assert.Equal("B-77", Pole<TextEdit>(okno, "frtxtBayerItemCode").Text);
                 Assert.Equal("12", Pole<TextEdit>(okno, "frtxtInvoiceUnitPacksize").Text);
+                Wybierz(okno, 2);
+                Assert.Equal("", Pole<TextEdit>(okno, "frtxtGrade").Text);
+                // zapis wczytanego kodu, potem usunięcie
+                Wybierz(okno, 3);
+                Pole<TextEdit>(okno, "frtxtBayerItemCode").Text = "B-78";
+                Kliknij(okno, "btnZapisz");
+                Assert.Equal("B-78", Kod(2, 3, "kt_bic"));
                 Kliknij(okno, "btnUsun");
                 Assert.Single(okna.Widziane);
                 Assert.Equal(0, Pole<DS_Subiekt>(okno, "dS_Subiekt").zzs_kze_KontrahentTowarPobierz.First(t => (int)t["tw_Id"] == 3).Istnieje);
                 Assert.Equal("", Pole<TextEdit>(okno, "frtxtBayerItemCode").Text);
             }
             Assert.Null(Kod(2, 3, "kt_bic"));
+
+            // pola towaru przed załadowaniem listy
+            using (Okna okna = new Okna())
+            using (Frm_Towary okno = new Frm_Towary(0, 2, "Hurtownia Spożywcza"))
+            {
+                okno.Show();
+                Pole<TextEdit>(okno, "frtxtGrade").Text = "A";
+                Pole<ComboBoxEdit>(okno, "frtxtPackItemUnitOfMeasure").SelectedItem = "PCE (sztuka)";
+                Pole<ComboBoxEdit>(okno, "frtxtTypOpakowania").SelectedItem = "CU (jednostka konsumencka)";
+                Assert.Empty(okna.Widziane);
+            }
         }
 
         [Fact]

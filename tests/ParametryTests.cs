@@ -50,9 +50,12 @@ namespace KomunikacjaZEDI.Tests
             Assert.Equal("opis A", wczytane.Pobierz(a).Opis);
             Assert.Equal("5", wczytane.Pobierz(b).Wartosc);
 
+            // nazwy spoza wczytanej listy nie zapisuje
+            wczytane.Aktualizuj("Brak" + a, "obca", "opis");
             wczytane.Aktualizuj(a, "zmieniona", "opis A2");
             Cl_Parametr po = new Cl_Parametr();
             po.Zaladuj();
+            Assert.Null(po.Pobierz("Brak" + a));
             Assert.Equal("zmieniona", po.Pobierz(a).Wartosc);
             Assert.Equal("opis A2", po.Pobierz(a).Opis);
             Assert.Equal("5", po.Pobierz(b).Wartosc);

@@ -75,6 +75,7 @@ namespace KomunikacjaZEDI.Tests
                 Katalogi(okno);
                 P<RadioGroup>(okno, "frtxtLokalizacjaILNSprzedajacego").SelectedIndex = 1;
                 P<TextEdit>(okno, "frtxtILNSprzedajacego").Text = "5900000000001";
+                P<RadioGroup>(okno, "rbgSellerName").SelectedIndex = 1;
                 P<CheckEdit>(okno, "frbitExcise").Checked = true;
                 P<CheckEdit>(okno, "frbitJedenKontrahentFak").Checked = true;
                 P<RadioGroup>(okno, "frintParametrEAN").SelectedIndex = 2;
@@ -90,8 +91,9 @@ namespace KomunikacjaZEDI.Tests
             {
                 Assert.Equal(Path.Combine(Path.GetTempPath(), "faktury"), P<ButtonEdit>(okno, "frtxtKatalogFaktura").Text);
                 Assert.Equal(1, P<RadioGroup>(okno, "frtxtLokalizacjaILNSprzedajacego").SelectedIndex);
-                // wczytany "Zdefiniowany" włącza pole GLN (porównanie referencji w kodzie okna)
+                // wczytany z bazy "Zdefiniowany" włącza pola GLN i nazwy sprzedającego
                 Assert.True(P<TextEdit>(okno, "frtxtILNSprzedajacego").Enabled);
+                Assert.True(P<TextEdit>(okno, "frtxtSellerName").Enabled);
                 Assert.Equal("5900000000001", P<TextEdit>(okno, "frtxtILNSprzedajacego").Text);
                 Assert.True(P<CheckEdit>(okno, "frbitExcise").Checked);
                 Assert.False(P<CheckEdit>(okno, "frbitDwochKontrahentowFak").Checked);

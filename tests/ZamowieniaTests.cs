@@ -145,7 +145,7 @@ namespace KomunikacjaZEDI.Tests
             Assert.Equal(6, vrlZK["dok_Status"]);
             Assert.Equal(new[] { "1 24 szt. 1.15", "2 12 szt. 3.4" },
                 Pozycje(vrlZK).Select(p => $"{p[0]} {Convert.ToDecimal(p[1]):0.##} {p[2]} {Convert.ToDecimal(p[3]):0.##}"));
-            Assert.Single(Sql("SELECT * FROM zzt_edi_Order WHERE or_number = @p0 AND or_ob_id = @p1", vrlHiper, vrlZK["dok_Id"]).Rows);
+            Assert.Single(Sql("SELECT * FROM zzt_edi_Order WHERE or_number = @p0 AND or_ob_id = @p1 AND or_obtyp = 16", vrlHiper, vrlZK["dok_Id"]).Rows);
             Assert.True(File.Exists(Path.Combine(Zaimportowane, Path.GetFileName(Plik(vrlHiper)))));
             Assert.False(File.Exists(Plik(vrlHiper)));
             Assert.True(File.Exists(Plik(vrlHurt)));

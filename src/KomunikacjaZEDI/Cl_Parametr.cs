@@ -186,14 +186,15 @@ namespace KomunikacjaZEDI
         public void Dodaj(Cl_Parametr vrpParametr)
         {
             // The new entry is saved on the shared connection, if there is one, before it joins
-            // the list.
+            // the list; a failed save is reported by Zapisz and leaves the list unchanged.
             if (vrcConnection != null)
             {
                 vrpParametr.SetConnection(vrcConnection);
             }
 
-            vrpParametr.Zapisz();
-            vrcParametr.Add(vrpParametr);
+            // Only a parameter the procedure stored (id above 0) joins the list.
+            if (vrpParametr.Zapisz() > 0)
+                vrcParametr.Add(vrpParametr);
         }
 
         /// <summary>
@@ -246,9 +247,9 @@ namespace KomunikacjaZEDI
                     vrcWartosc = vlpParametr.vrcWartosc = vrpWartosc;
                     vrcNazwa = vlpParametr.vrcNazwa = vrpNazwa;
                     vrcOpis = vlpParametr.vrcOpis = vrpOpis;
+                    Zapisz();
                 }
             }
-            Zapisz();
         }
 
         public object Wartosc

@@ -66,8 +66,10 @@ namespace KomunikacjaZEDI
                     if(vrpTransakcja && vrcTransakcja != null)
                     {
                         // If Open or BeginTransaction threw, no transaction exists and nothing is
-                        // rolled back.
-                        vrcTransakcja.Rollback();
+                        // rolled back. A transaction already ended by the command or a failed
+                        // Commit cannot be rolled back; the original error is reported below.
+                        try { vrcTransakcja.Rollback(); }
+                        catch (Exception) { }
                     }
                     //obsługa błędu
                     elmeTia.Cl_Wspolna.Blad(ex.Message);

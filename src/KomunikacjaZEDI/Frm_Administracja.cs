@@ -62,14 +62,15 @@ namespace KomunikacjaZEDI
                 if (fd.ShowDialog() == DialogResult.OK)
                 {
                     //odczyt pliku tekstowego
-                    StreamReader rfile = new StreamReader(fd.FileName);
+                    using (StreamReader rfile = new StreamReader(fd.FileName))
+                    {
+                        Cl_Polecenie wykonanieKwerenda = new Cl_Polecenie(Properties.Settings.Default.ECODConnectionString);
+                        // The whole file is sent as one text command to the exchange database from
+                        // ECODConnectionString, not to the company database chosen by WybierzBaze.
+                        wykonanieKwerenda.Wykonaj(rfile.ReadToEnd(), CommandType.Text, true);
 
-                    Cl_Polecenie wykonanieKwerenda = new Cl_Polecenie(Properties.Settings.Default.ECODConnectionString);
-                    // The whole file is sent as one text command to the exchange database from
-                    // ECODConnectionString, not to the company database chosen by WybierzBaze.
-                    wykonanieKwerenda.Wykonaj(rfile.ReadToEnd(), CommandType.Text, true);
-
-                    rfile.Close();
+                        rfile.Close();
+                    }
                 }
             }
         }

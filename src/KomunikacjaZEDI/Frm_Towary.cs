@@ -191,6 +191,7 @@ namespace KomunikacjaZEDI
             vrcPackItemUnitOfMeasure = "";
             vrcBayerItemCode = "";
             vrcProductIdentifierExt = "";
+            vrcGrade = "";
             try
             {
                 vrcTowarId = vrpTwId;
@@ -344,10 +345,10 @@ namespace KomunikacjaZEDI
                         vrcQA.UsunTowarKontrahenta(vrcTowarId, vrcKhId);
                         DS_Subiekt.zzs_kze_KontrahentTowarPobierzRow vrdWpis = (DS_Subiekt.zzs_kze_KontrahentTowarPobierzRow)dS_Subiekt.zzs_kze_KontrahentTowarPobierz.Select("tw_Id = " + vrcTowarId.ToString()).GetValue(0);
                         vrdWpis.Istnieje = 0;
-                        // vrcTowaryKontrahenta is the row loaded by PobierzWartosc, and the button
-                        // is visible only when that row exists. Removing it from the cache makes
+                        // The button is visible only when the item has a cached row. That row is
+                        // looked up again, because a save refills the cache. Removing it makes
                         // the next save of this item insert again.
-                        dS_Subiekt.zzt_kze_KontrahentTowar.Rows.Remove(vrcTowaryKontrahenta);
+                        dS_Subiekt.zzt_kze_KontrahentTowar.Rows.Remove(dS_Subiekt.zzt_kze_KontrahentTowar.Select("tw_id = " + vrcTowarId.ToString())[0]);
                         frtxtBayerItemCode.Text = "";
                         frtxtInvoiceUnitPacksize.Text = "";
                         frtxtPackItemUnitOfMeasure.Text = "";
@@ -407,7 +408,7 @@ namespace KomunikacjaZEDI
 
         private void frtxtPackItemUnitOfMeasure_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (!vrcZapytany) { Kontrola(); }
+            if (!vrcZapytany && grvTowary.RowCount > 0) { Kontrola(); }
             if (frtxtPackItemUnitOfMeasure.SelectedIndex > -1) { vrcPackItemUnitOfMeasure = frtxtPackItemUnitOfMeasure.SelectedItem.ToString(); }
         }
 
@@ -458,13 +459,13 @@ namespace KomunikacjaZEDI
 
         private void frtxtTypOpakowania_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (!vrcZapytany) { Kontrola(); }
+            if (!vrcZapytany && grvTowary.RowCount > 0) { Kontrola(); }
             if (frtxtTypOpakowania.SelectedIndex > -1) { vrcProductIdentifierExt = frtxtTypOpakowania.SelectedItem.ToString(); }
         }
 
         private void frtxtGrade_EditValueChanged(object sender, EventArgs e)
         {
-            if (!vrcZapytany) { Kontrola(); }
+            if (!vrcZapytany && grvTowary.RowCount > 0) { Kontrola(); }
             vrcGrade = frtxtGrade.Text.Trim();
         }
 

@@ -235,7 +235,7 @@ namespace KomunikacjaZEDI
                 vrlPoleWyboru.Checked = bool.TryParse(vrpWartosc, out bool vrlZaznaczone) && vrlZaznaczone;
             else if (vrpKontrolka is RadioGroup vrlGrupa)
             {
-                // wartość równa wartości pozycji; RadioGroup trzyma wtedy obiekt pozycji (porównania "Zdefiniowany")
+                // wartość równa wartości jednej z pozycji albo brak wyboru
                 vrlGrupa.EditValue = Zamien(vrpWartosc, TypWartosci(vrlGrupa));
                 if (vrlGrupa.SelectedIndex < 0)
                     vrlGrupa.EditValue = null;

@@ -162,10 +162,12 @@ namespace KomunikacjaZEDI
                 {
                     // The whole file is sent as one text command through Cl_Polecenie on the ECOD
                     // connection string, not split into separate statements.
-                    StreamReader fs = new StreamReader(dlg.FileName);
-                    Cl_Polecenie pol = new Cl_Polecenie(Properties.Settings.Default.ECODConnectionString);
-                    pol.Wykonaj(fs.ReadToEnd(), CommandType.Text, true);
-                    fs.Close();
+                    using (StreamReader fs = new StreamReader(dlg.FileName))
+                    {
+                        Cl_Polecenie pol = new Cl_Polecenie(Properties.Settings.Default.ECODConnectionString);
+                        pol.Wykonaj(fs.ReadToEnd(), CommandType.Text, true);
+                        fs.Close();
+                    }
                 }
             }
         }
@@ -182,7 +184,7 @@ namespace KomunikacjaZEDI
         }
         private void frtxtLokalizacjaILNSprzedajacego_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (frtxtLokalizacjaILNSprzedajacego.EditValue == "Zdefiniowany")
+            if (Equals(frtxtLokalizacjaILNSprzedajacego.EditValue, "Zdefiniowany"))
             {
                 frtxtILNSprzedajacego.Enabled = true;
             }
@@ -404,7 +406,7 @@ namespace KomunikacjaZEDI
         }
         private void rbgSellerName_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (rbgSellerName.EditValue == "Zdefiniowany")
+            if (Equals(rbgSellerName.EditValue, "Zdefiniowany"))
             {
                 frtxtSellerName.Enabled = true;
             }

@@ -49,8 +49,8 @@ namespace KomunikacjaZEDI
                 //Ustawiam filtr
                 frtxtRodzaj.SelectedItem = "(Wszyscy)";
 
-                // Stays -1 when the "KuPW" parameter is absent, which turns off the custom-field
-                // lookup.
+                // Stays -1 when the "KuPW" parameter is absent; like 0 (no field chosen), it turns
+                // off the custom-field lookup.
                 int PW = -1;
                 if ((vrlPar = vrcParametr.Pobierz("KuPW")) != null)
                     PW = Convert.ToInt32(vrlPar.Wartosc.ToString());
@@ -75,7 +75,7 @@ namespace KomunikacjaZEDI
                 }
 
                 //Uzupełniam GLN z pola własnego
-                if (PW > -1)
+                if (PW > 0)
                 {                  
                     foreach (DS_Subiekt.zzs_kze_KontrahentPobierzRow  _kontrahent in this.dS_Subiekt.zzs_kze_KontrahentPobierz)
                     {
@@ -214,7 +214,7 @@ namespace KomunikacjaZEDI
                 if ((vrlPar = vrcParametr.Pobierz("KuPW")) != null)
                     PW = Convert.ToInt32(vrlPar.Wartosc.ToString());
 
-                if (PW > -1)
+                if (PW > 0)
                 {
                     //Uzupełniam GLN z pola własnego
                     foreach (DS_Subiekt.zzs_kze_KontrahentPobierzRow _kontrahent in this.dS_Subiekt.zzs_kze_KontrahentPobierz)

@@ -516,8 +516,6 @@ namespace DevExpress.XtraEditors
         private void Odswiez()
         {
             int i = Znajdz();
-            // ta sama wartość jest trzymana jako obiekt pozycji (porównania referencyjne w kodzie projektu)
-            if (i >= 0) vrcWartosc = vrcProperties.Items[i].Value;
             for (int k = 0; k < vrcPrzyciski.Count; k++) vrcPrzyciski[k].Checked = k == i;
             if (i == vrcIndeks) return;
             vrcIndeks = i;

@@ -146,6 +146,7 @@ namespace KomunikacjaZEDI.Administracja
                 vrcILNDoc = vrlForm.ILNDoc;
                 Zapisz(false);
             }
+            vrlForm.Dispose();
         }
 
         private void btnPozycjaEdytuj_Click(object sender, EventArgs e)
@@ -162,6 +163,7 @@ namespace KomunikacjaZEDI.Administracja
                     vrcKwId = vrlDataRow.kw_id;
                     Zapisz(false);
                 }
+                vrlForm.Dispose();
             }
         }
 

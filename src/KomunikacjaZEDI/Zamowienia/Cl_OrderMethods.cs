@@ -146,13 +146,17 @@ namespace KomunikacjaZEDI.Zamowienia
                 lcpCommand.CommandText = "select id_towar from jt.KodKreskowy where kod = @kod";
                 lcpCommand.Parameters.AddWithValue("@kod", (object)vrpBarcode ?? DBNull.Value);
 
-                SqlDataReader lcpReader = lcpCommand.ExecuteReader();
-                if (lcpReader.HasRows)
+                // The reader is closed even when the conversion throws, so a shared connection
+                // stays usable.
+                using (SqlDataReader lcpReader = lcpCommand.ExecuteReader())
                 {
-                   lcpReader.Read();
-                   lcpResult = Convert.ToInt32(lcpReader["id_towar"]);
+                   if (lcpReader.HasRows)
+                   {
+                      lcpReader.Read();
+                      lcpResult = Convert.ToInt32(lcpReader["id_towar"]);
+                   }
+                   lcpReader.Close();
                 }
-                lcpReader.Close();
              }
              catch { }
           }
@@ -205,7 +209,7 @@ namespace KomunikacjaZEDI.Zamowienia
              lcpCommand.Parameters["@or_id"].Value = 0;
 
              lcpCommand.Parameters["@or_ob_id"].Value = vrpObId;
-             lcpCommand.Parameters["@or_obtyp"].Value = 1;
+             lcpCommand.Parameters["@or_obtyp"].Value = vrpObTyp;
 
              lcpCommand.Parameters["@or_number"].Value = vrpOrder;
              lcpCommand.Parameters["@or_customer"].Value = vrpCustomer;
