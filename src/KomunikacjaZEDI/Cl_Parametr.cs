@@ -186,13 +186,13 @@ namespace KomunikacjaZEDI
         public void Dodaj(Cl_Parametr vrpParametr)
         {
             // The new entry is saved on the shared connection, if there is one, before it joins
-            // the list; a failed save is reported by Zapisz and leaves the list unchanged.
+            // the list. Only a stored parameter (id above 0) joins it; a failed save is reported by
+            // Zapisz.
             if (vrcConnection != null)
             {
                 vrpParametr.SetConnection(vrcConnection);
             }
 
-            // Only a parameter the procedure stored (id above 0) joins the list.
             if (vrpParametr.Zapisz() > 0)
                 vrcParametr.Add(vrpParametr);
         }
