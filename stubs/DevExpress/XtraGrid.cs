@@ -539,11 +539,3 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public int RowHandle { get; }
     }
 }
-
-namespace DevExpress.XtraGrid.Views.Layout.ViewInfo
-{
-    /// <summary>Placeholder: the project imports this namespace but uses nothing from it.</summary>
-    public class LayoutViewHitInfo
-    {
-    }
-}

@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using Microsoft.Win32;
 
 namespace KomunikacjaZEDI
