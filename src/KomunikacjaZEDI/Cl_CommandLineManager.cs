@@ -115,9 +115,9 @@ namespace KomunikacjaZEDI
             }
             if(vrlOrder.DocumentOrder != null)
             {
-                foreach(KomunikacjaZEDI.Zamowienia._Document_Order._Order_HeaderRow vrlOrderEmpik in vrlOrder.DocumentOrder._Order_Header)
+                foreach(KomunikacjaZEDI.Zamowienia._Document_Order._Order_HeaderRow vrlOrderDocument in vrlOrder.DocumentOrder._Order_Header)
                 {
-                    vrlOrderEmpik.importuj = true;
+                    vrlOrderDocument.importuj = true;
                 }
             }
             vrlOrder.Import();

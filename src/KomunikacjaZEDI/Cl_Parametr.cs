@@ -74,21 +74,21 @@ namespace KomunikacjaZEDI
         }
 
         /// <summary>
-        /// vlpWlasneConnection false marks a connection created here. Only that one is closed in
+        /// vlpPolaczenieGlobalne false marks a connection created here. Only that one is closed in
         /// finally, so a connection passed to SetConnection stays open for the caller.
         /// </summary>
         private int Zapisz(bool vrpUsun)
         {
             //Wykonanie sp_prm_ParametrZapisz
             //--------------------------------
-            bool vlpWlasneConnection = true;
+            bool vlpPolaczenieGlobalne = true;
             SqlConnection vlpConnection = null;
             SqlCommand vlpCommand = null;
 
             if (vrcConnection == null)
             {
                 vlpConnection = new SqlConnection(Cl_Wspolna.vrsCiagPolaczenia);
-                vlpWlasneConnection = false;// połączenie nie jest globalne i nastąpi jego zamknięcie 
+                vlpPolaczenieGlobalne = false;// połączenie nie jest globalne i nastąpi jego zamknięcie 
             }
             else
             {
@@ -145,7 +145,7 @@ namespace KomunikacjaZEDI
             finally
             {
                 //zamknięcie połączenia sprawdzenie czy to połączenie nie jest połączeniem globalnym
-                if (!vlpWlasneConnection)
+                if (!vlpPolaczenieGlobalne)
                 {
                     if (vlpConnection != null && vlpConnection.State == ConnectionState.Open)
                     {

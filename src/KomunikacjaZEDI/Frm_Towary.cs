@@ -199,19 +199,19 @@ namespace KomunikacjaZEDI
                 if (vrdSzukaj.Length != 0)
                 {
                     vrcTowaryKontrahenta = (DS_Subiekt.zzt_kze_KontrahentTowarRow)dS_Subiekt.zzt_kze_KontrahentTowar.Select("tw_id =" + vrcTowarId.ToString()).GetValue(0);
-                    frtxtBayerItemCode.Text = vrcTowaryKontrahenta.kt_bic.ToString().Trim();
-                    frtxtInvoiceUnitPacksize.Text = vrcTowaryKontrahenta.kt_iup.ToString().Trim();
-                    frtxtPackItemUnitOfMeasure.SelectedItem = vrcTowaryKontrahenta.kt_picom.ToString();
-                    frtxtTypOpakowania.SelectedItem = vrcTowaryKontrahenta.kt_pie.ToString();
+                    frtxtBayerItemCode.Text = vrcTowaryKontrahenta.kt_bic.Trim();
+                    frtxtInvoiceUnitPacksize.Text = vrcTowaryKontrahenta.kt_iup.Trim();
+                    frtxtPackItemUnitOfMeasure.SelectedItem = vrcTowaryKontrahenta.kt_picom;
+                    frtxtTypOpakowania.SelectedItem = vrcTowaryKontrahenta.kt_pie;
                     frtxtGrade.Text = vrcTowaryKontrahenta.kt_grade;
                     // Pack size is stored as text; empty text leaves vrcInvoiceUnitPacksize at 0.
-                    if (vrcTowaryKontrahenta.kt_iup.ToString().Trim() != "")
+                    if (vrcTowaryKontrahenta.kt_iup.Trim() != "")
                     {
-                        vrcInvoiceUnitPacksize = Convert.ToDecimal(vrcTowaryKontrahenta.kt_iup.ToString().Trim());
+                        vrcInvoiceUnitPacksize = Convert.ToDecimal(vrcTowaryKontrahenta.kt_iup.Trim());
                     }
-                    vrcPackItemUnitOfMeasure = vrcTowaryKontrahenta.kt_picom.ToString();
-                    vrcBayerItemCode = vrcTowaryKontrahenta.kt_bic.ToString().Trim();
-                    vrcProductIdentifierExt = vrcTowaryKontrahenta.kt_pie.ToString();
+                    vrcPackItemUnitOfMeasure = vrcTowaryKontrahenta.kt_picom;
+                    vrcBayerItemCode = vrcTowaryKontrahenta.kt_bic.Trim();
+                    vrcProductIdentifierExt = vrcTowaryKontrahenta.kt_pie;
                     btnUsun.Visible = true;
                 }
                 // Filling the fields above fires their change handlers, which mark the item as
@@ -231,28 +231,28 @@ namespace KomunikacjaZEDI
         private void Filtr()
         {
             // "(Wszystkie)" or no selection leaves 0 as the item kind.
-            int grvTypfiltra = 0;
+            int vrlTypFiltra = 0;
             frtxtBayerItemCode.Text = "";
             frtxtInvoiceUnitPacksize.Text = "";
             frtxtPackItemUnitOfMeasure.SelectedText = "";
             frtxtTypOpakowania.SelectedText = "";
-            if (Convert.ToInt32(frtxtRodzaj.SelectedIndex) > -1)
+            if (frtxtRodzaj.SelectedIndex > -1)
             {
                 if (frtxtRodzaj.SelectedItem.ToString() == "Towar")
                 {
-                    grvTypfiltra = 1;
+                    vrlTypFiltra = 1;
                 }
                 else if (frtxtRodzaj.SelectedItem.ToString() == "Usługa")
                 {
-                    grvTypfiltra = 2;
+                    vrlTypFiltra = 2;
                 }
                 else if (frtxtRodzaj.SelectedItem.ToString() == "Opakowanie")
                 {
-                    grvTypfiltra = 4;
+                    vrlTypFiltra = 4;
                 }
                 else if (frtxtRodzaj.SelectedItem.ToString() == "Komplet")
                 {
-                    grvTypfiltra = 8;
+                    vrlTypFiltra = 8;
                 }
             }
             // The CurrentChanged raised by the Fill below then skips loading; the first row is
@@ -262,7 +262,7 @@ namespace KomunikacjaZEDI
             // into 0, so it passes this check as 0.
             if (Convert.ToInt32(frintGrupa.EditValue) > -1 && Convert.ToInt32(frintCecha.EditValue) > -1)
             {
-                zzs_kze_KontrahentTowarPobierzTableAdapter.Fill(dS_Subiekt.zzs_kze_KontrahentTowarPobierz, Convert.ToInt32(frintCecha.EditValue), grvTypfiltra, Convert.ToInt32(frintGrupa.EditValue), vrcKhId);
+                zzs_kze_KontrahentTowarPobierzTableAdapter.Fill(dS_Subiekt.zzs_kze_KontrahentTowarPobierz, Convert.ToInt32(frintCecha.EditValue), vrlTypFiltra, Convert.ToInt32(frintGrupa.EditValue), vrcKhId);
             }
 
             // Current is read only when the list has rows.
@@ -283,7 +283,7 @@ namespace KomunikacjaZEDI
         {
             // The stored value is the radio index, not the item value: "Podstawowy kod kreskowy"
             // is saved as "0". Index 5 writes nothing, so a value stored earlier stays.
-            if (Convert.ToInt32(frintParametrEANZK.SelectedIndex) != 5)
+            if (frintParametrEANZK.SelectedIndex != 5)
             {
                 if(vrcParametr.Pobierz(vrcKhId.ToString()) != null)
                 {
@@ -421,16 +421,15 @@ namespace KomunikacjaZEDI
             {
 
                 if (!vrcZapytany) { Kontrola(); }
-                if (frtxtInvoiceUnitPacksize.Text.ToString().Length > 0)
+                if (frtxtInvoiceUnitPacksize.Text.Length > 0)
                 {
                     decimal vrdTest;
-                    bool vrdTestBool = Decimal.TryParse(frtxtInvoiceUnitPacksize.Text.ToString(), out vrdTest);
-                    if (vrdTestBool)
+                    if (Decimal.TryParse(frtxtInvoiceUnitPacksize.Text, out vrdTest))
                     {
                         // An entry of "-3" is stored as 3. Setting Text raises this handler again;
                         // the second pass finds no minus and keeps the value.
-                        frtxtInvoiceUnitPacksize.Text = frtxtInvoiceUnitPacksize.Text.ToString().Replace("-", "");
-                        vrcInvoiceUnitPacksize = Convert.ToDecimal(frtxtInvoiceUnitPacksize.Text.ToString());
+                        frtxtInvoiceUnitPacksize.Text = frtxtInvoiceUnitPacksize.Text.Replace("-", "");
+                        vrcInvoiceUnitPacksize = Convert.ToDecimal(frtxtInvoiceUnitPacksize.Text);
                     }
                     else
                     {

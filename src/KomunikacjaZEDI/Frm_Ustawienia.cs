@@ -101,37 +101,27 @@ namespace KomunikacjaZEDI
         {
             // One dialog instance serves all five folder buttons, so each opens at the last path
             // chosen in any of them. Cancel leaves the text unchanged.
-            DialogResult OK = folderBrowserDialog.ShowDialog();
-
-            if (OK == DialogResult.OK)
+            if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
                 frtxtKatalogZamowienie.Text = folderBrowserDialog.SelectedPath;
         }
         private void frtxtKatalogFaktura_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            DialogResult OK = folderBrowserDialog.ShowDialog();
-
-            if (OK == DialogResult.OK)
+            if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
                 frtxtKatalogFaktura.Text = folderBrowserDialog.SelectedPath;
         }
         private void frtxtKatalogKorekta_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            DialogResult OK = folderBrowserDialog.ShowDialog();
-
-            if (OK == DialogResult.OK)
+            if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
                 frtxtKatalogKorekta.Text = folderBrowserDialog.SelectedPath;
         }
         private void frtxtKatalogAwizo_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            DialogResult OK = folderBrowserDialog.ShowDialog();
-
-            if (OK == DialogResult.OK)
+            if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
                 frtxtKatalogAwizo.Text = folderBrowserDialog.SelectedPath;
         }
         private void frtxtKatalogZamowienieZaimportowane_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            DialogResult OK = folderBrowserDialog.ShowDialog();
-
-            if (OK == DialogResult.OK)
+            if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
                 frtxtKatalogZamowienieZaimportowane.Text = folderBrowserDialog.SelectedPath;
         }
         private void frbitILNZPolaWlasnego_CheckedChanged(object sender, EventArgs e)
@@ -213,7 +203,6 @@ namespace KomunikacjaZEDI
         #endregion
 
         #region Zdarzenia ToolTips
-        //1
         private void frmToolTipParametry_Click(object sender, EventArgs e)
         {
             // The cast requires every handler in this region to be wired to a PictureEdit. Any
@@ -221,62 +210,50 @@ namespace KomunikacjaZEDI
             // ToolTip.
             this.frmToolTip.ShowHint(((DevExpress.XtraEditors.PictureEdit)sender).ToolTip, ((DevExpress.XtraEditors.PictureEdit)sender), DevExpress.Utils.ToolTipLocation.TopLeft);
         }
-        //2
         private void frmToolTipIdentyfikacja_Click(object sender, EventArgs e)
         {
             this.frmToolTip.ShowHint(((DevExpress.XtraEditors.PictureEdit)sender).ToolTip, ((DevExpress.XtraEditors.PictureEdit)sender), DevExpress.Utils.ToolTipLocation.TopLeft);
         }
-        //3
         private void frmToolTipSIC_Click(object sender, EventArgs e)
         {
             this.frmToolTip.ShowHint(((DevExpress.XtraEditors.PictureEdit)sender).ToolTip, ((DevExpress.XtraEditors.PictureEdit)sender), DevExpress.Utils.ToolTipLocation.TopLeft);
         }
-        //4
         private void frmToolTipMiejsceDost_Click(object sender, EventArgs e)
         {
             this.frmToolTip.ShowHint(((DevExpress.XtraEditors.PictureEdit)sender).ToolTip, ((DevExpress.XtraEditors.PictureEdit)sender), DevExpress.Utils.ToolTipLocation.TopLeft);
         }
-        //5
         private void frmToolTipILNSprzed_Click(object sender, EventArgs e)
         {
             this.frmToolTip.ShowHint(((DevExpress.XtraEditors.PictureEdit)sender).ToolTip, ((DevExpress.XtraEditors.PictureEdit)sender), DevExpress.Utils.ToolTipLocation.TopLeft);
         }
-        //6
         private void frmToolTipILNKupPlat_Click(object sender, EventArgs e)
         {
             this.frmToolTip.ShowHint(((DevExpress.XtraEditors.PictureEdit)sender).ToolTip, ((DevExpress.XtraEditors.PictureEdit)sender), DevExpress.Utils.ToolTipLocation.TopLeft);
         }
-        //7
         private void frmToolTipDaneKupujacego_Click(object sender, EventArgs e)
         {
             this.frmToolTip.ShowHint(((DevExpress.XtraEditors.PictureEdit)sender).ToolTip, ((DevExpress.XtraEditors.PictureEdit)sender), DevExpress.Utils.ToolTipLocation.TopLeft);
         }
-        //8
         private void frmToolTipImportZam_Click(object sender, EventArgs e)
         {
             this.frmToolTip.ShowHint(((DevExpress.XtraEditors.PictureEdit)sender).ToolTip, ((DevExpress.XtraEditors.PictureEdit)sender), DevExpress.Utils.ToolTipLocation.TopLeft);
         }
-        //9
         private void frmToolTipIdetyfikacjatow_Click(object sender, EventArgs e)
         {
             this.frmToolTip.ShowHint(((DevExpress.XtraEditors.PictureEdit)sender).ToolTip, ((DevExpress.XtraEditors.PictureEdit)sender), DevExpress.Utils.ToolTipLocation.TopLeft);
         }
-        //10
         private void frmToolTipIdetyfTowarLok_Click(object sender, EventArgs e)
         {
             this.frmToolTip.ShowHint(((DevExpress.XtraEditors.PictureEdit)sender).ToolTip, ((DevExpress.XtraEditors.PictureEdit)sender), DevExpress.Utils.ToolTipLocation.TopLeft);
         }
-        //11
         private void frmToolTipNumerZk_Click(object sender, EventArgs e)
         {
             this.frmToolTip.ShowHint(((DevExpress.XtraEditors.PictureEdit)sender).ToolTip, ((DevExpress.XtraEditors.PictureEdit)sender), DevExpress.Utils.ToolTipLocation.TopLeft);
         }
-        //12
         private void frmToolTipIlnKupujacego_Click(object sender, EventArgs e)
         {
             this.frmToolTip.ShowHint(((DevExpress.XtraEditors.PictureEdit)sender).ToolTip, ((DevExpress.XtraEditors.PictureEdit)sender), DevExpress.Utils.ToolTipLocation.TopLeft);
         }
-        //13
         private void frmToolTipSpecyfikacja_Click(object sender, EventArgs e)
         {
             this.frmToolTip.ShowHint(((DevExpress.XtraEditors.PictureEdit)sender).ToolTip, ((DevExpress.XtraEditors.PictureEdit)sender), DevExpress.Utils.ToolTipLocation.TopLeft);

@@ -22,7 +22,7 @@ namespace KomunikacjaZEDI
         private int vrcKhId = 0;
         private string vrcKontrahentNazwa = "";
         Cl_Parametr vrcParametr;
-        Cl_Parametr vrlPar = null;
+        Cl_Parametr vrcParametrKuPW = null;
         #endregion //Deklaracja zmiennych
 
         #region Metody
@@ -51,15 +51,15 @@ namespace KomunikacjaZEDI
 
                 // Stays -1 when the "KuPW" parameter is absent; like 0 (no field chosen), it turns
                 // off the custom-field lookup.
-                int PW = -1;
-                if ((vrlPar = vrcParametr.Pobierz("KuPW")) != null)
-                    PW = Convert.ToInt32(vrlPar.Wartosc.ToString());
+                int vrlNrPolaWlasnego = -1;
+                if ((vrcParametrKuPW = vrcParametr.Pobierz("KuPW")) != null)
+                    vrlNrPolaWlasnego = Convert.ToInt32(vrcParametrKuPW.Wartosc.ToString());
 
                 //Pobieram dane bieżącego wiersza
                 if (grvKontrahent.RowCount > 0)
                 {
-                    vrcKhId = Convert.ToInt32(((DS_Subiekt.zzs_kze_KontrahentPobierzRow)((DataRowView)zzskzeKontrahentPobierzBindingSource.Current).Row).kh_Id);
-                    if (PW > 0)
+                    vrcKhId = ((DS_Subiekt.zzs_kze_KontrahentPobierzRow)((DataRowView)zzskzeKontrahentPobierzBindingSource.Current).Row).kh_Id;
+                    if (vrlNrPolaWlasnego > 0)
                     {
                         // Puste lub nieliczbowe pole daje GLN 0.
                         Int64.TryParse(this.PobierzPoleWlasne(Convert.ToInt32(vrcParametr.Pobierz("KuPW").Wartosc.ToString()), vrcKhId), out vrcILN);
@@ -71,11 +71,11 @@ namespace KomunikacjaZEDI
                     }
                     else
                         Int64.TryParse(((DS_Subiekt.zzs_kze_KontrahentPobierzRow)((DataRowView)zzskzeKontrahentPobierzBindingSource.Current).Row).kh_REGON, out vrcILN);
-                    vrcKontrahentNazwa = Convert.ToString(((DS_Subiekt.zzs_kze_KontrahentPobierzRow)((DataRowView)zzskzeKontrahentPobierzBindingSource.Current).Row).adr_Nazwa);
+                    vrcKontrahentNazwa = ((DS_Subiekt.zzs_kze_KontrahentPobierzRow)((DataRowView)zzskzeKontrahentPobierzBindingSource.Current).Row).adr_Nazwa;
                 }
 
                 //Uzupełniam GLN z pola własnego
-                if (PW > 0)
+                if (vrlNrPolaWlasnego > 0)
                 {                  
                     foreach (DS_Subiekt.zzs_kze_KontrahentPobierzRow  _kontrahent in this.dS_Subiekt.zzs_kze_KontrahentPobierz)
                     {
@@ -113,11 +113,11 @@ namespace KomunikacjaZEDI
             }
         }
 
-        private string PobierzPoleWlasne(int vrcNrPolaWlasnego, int vrcKhId)
+        private string PobierzPoleWlasne(int vrpNrPolaWlasnego, int vrpKhId)
         {
             string vrlResualt = "";
             // A field number of zero or less skips the query and returns an empty string.
-            if (vrcNrPolaWlasnego > 0)
+            if (vrpNrPolaWlasnego > 0)
             {
 
                 SqlConnection polaczenie = null;
@@ -130,8 +130,8 @@ namespace KomunikacjaZEDI
                     komenda.CommandType = System.Data.CommandType.Text;
                     // A column name cannot be a SQL parameter, so the field number is joined into
                     // it; number 3 reads column kh_Pole3. Only kh_id goes in as a parameter.
-                    komenda.CommandText = "SELECT kh_Pole" + vrcNrPolaWlasnego.ToString() + " FROM kh__Kontrahent WHERE (kh_id = @kh_id)";
-                    komenda.Parameters.AddWithValue("@kh_id", vrcKhId);
+                    komenda.CommandText = "SELECT kh_Pole" + vrpNrPolaWlasnego.ToString() + " FROM kh__Kontrahent WHERE (kh_id = @kh_id)";
+                    komenda.Parameters.AddWithValue("@kh_id", vrpKhId);
 
                     SqlDataReader rekord = komenda.ExecuteReader();
                     if (rekord.HasRows)
@@ -139,8 +139,8 @@ namespace KomunikacjaZEDI
                         rekord.Read();
                         // A NULL column converts to an empty string as well, so both cases leave
                         // the result empty.
-                        if (Convert.ToString(rekord["kh_Pole" + vrcNrPolaWlasnego.ToString()]) != "")
-                            vrlResualt = Convert.ToString(rekord["kh_Pole" + vrcNrPolaWlasnego.ToString()]);
+                        if (Convert.ToString(rekord["kh_Pole" + vrpNrPolaWlasnego.ToString()]) != "")
+                            vrlResualt = Convert.ToString(rekord["kh_Pole" + vrpNrPolaWlasnego.ToString()]);
                     }
                     rekord.Close();
                 }
@@ -185,7 +185,7 @@ namespace KomunikacjaZEDI
         private void Filtruj()
         {
             //ustawiamy filtr
-            int _formRodzaj = 0;
+            int vrlRodzaj = 0;
             try
             {
                 // Type code is 0 for "(Wszyscy)" or no selection, 1 for "Dostawca", 2 for
@@ -194,27 +194,27 @@ namespace KomunikacjaZEDI
                 if (frtxtRodzaj.SelectedIndex > -1)
                 {
                     if (frtxtRodzaj.SelectedItem.ToString() == "Dostawca")
-                        _formRodzaj = 1;
+                        vrlRodzaj = 1;
                     else if (frtxtRodzaj.SelectedItem.ToString() == "Odbiorca")
-                        _formRodzaj = 2;
+                        vrlRodzaj = 2;
                 }
 
                 // No chosen group, or -1, is set to 0 before the fill.
                 if (frintGrupa.EditValue == null || (int)frintGrupa.EditValue == -1)
                 {
                     frintGrupa.EditValue = 0;
-                    zzs_kze_KontrahentPobierzTableAdapter.Fill(dS_Subiekt.zzs_kze_KontrahentPobierz, 0, _formRodzaj, Convert.ToInt32(frintGrupa.EditValue), 1);
+                    zzs_kze_KontrahentPobierzTableAdapter.Fill(dS_Subiekt.zzs_kze_KontrahentPobierz, 0, vrlRodzaj, Convert.ToInt32(frintGrupa.EditValue), 1);
                 }
                 else
                 {
-                    zzs_kze_KontrahentPobierzTableAdapter.Fill(dS_Subiekt.zzs_kze_KontrahentPobierz, 0, _formRodzaj, Convert.ToInt32(frintGrupa.EditValue), 1);
+                    zzs_kze_KontrahentPobierzTableAdapter.Fill(dS_Subiekt.zzs_kze_KontrahentPobierz, 0, vrlRodzaj, Convert.ToInt32(frintGrupa.EditValue), 1);
                 }
 
-                int PW = -1;
-                if ((vrlPar = vrcParametr.Pobierz("KuPW")) != null)
-                    PW = Convert.ToInt32(vrlPar.Wartosc.ToString());
+                int vrlNrPolaWlasnego = -1;
+                if ((vrcParametrKuPW = vrcParametr.Pobierz("KuPW")) != null)
+                    vrlNrPolaWlasnego = Convert.ToInt32(vrcParametrKuPW.Wartosc.ToString());
 
-                if (PW > 0)
+                if (vrlNrPolaWlasnego > 0)
                 {
                     //Uzupełniam GLN z pola własnego
                     foreach (DS_Subiekt.zzs_kze_KontrahentPobierzRow _kontrahent in this.dS_Subiekt.zzs_kze_KontrahentPobierz)
