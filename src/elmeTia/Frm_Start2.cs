@@ -357,9 +357,7 @@ namespace elmeTia
                         // An error opening any one database ends the whole scan, and the
                         // connection is then reported as failed.
                         vlmConn.ChangeDatabase(vlmReader[0].ToString());
-                        object vlmWartosc = vlmComm.ExecuteScalar();
-
-                        if (vlmWartosc != null)
+                        if (vlmComm.ExecuteScalar() != null)
                         {
                             this.vrcFirmy.Add(vlmReader[0].ToString());
                         }
@@ -425,8 +423,7 @@ namespace elmeTia
                         {
                             // The entry must exist under this exact name; it is replaced with the
                             // chosen database and login.
-                            ConnectionStringSettings vlmConnection = vlmSection.ConnectionStrings["KomunikacjaZEDI.Properties.Settings.ECODConnectionString"];
-                            vlmConnection.ConnectionString = vlmSB.ToString();
+                            vlmSection.ConnectionStrings["KomunikacjaZEDI.Properties.Settings.ECODConnectionString"].ConnectionString = vlmSB.ToString();
                         }
                         vlmConfiguration.Save();
 
@@ -445,8 +442,7 @@ namespace elmeTia
                         {
                             vlmFS.Close();
                         }
-                        XmlNode vlmXmlAppZboza_a = vlmXmlDocument.DocumentElement;
-                        foreach (XmlNode vlmAppSettings in vlmXmlAppZboza_a)
+                        foreach (XmlNode vlmAppSettings in vlmXmlDocument.DocumentElement)
                         {
                             if (vlmAppSettings.Name == "applicationSettings")
                             {

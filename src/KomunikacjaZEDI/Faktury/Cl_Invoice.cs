@@ -978,7 +978,7 @@ namespace KomunikacjaZEDI.Faktury
                                 elmeTia.InsertSystem.Navireo)
                             {
                                 documentsManager =
-                                    ((_Navireo)Cl_Wspolna.vrsNavireo)
+                                    Cl_Wspolna.vrsNavireo
                                         .SuDokumentyManager;
                                 invoiceFromSubiekt = documentsManager.WczytajDokument(vrpInvoice.dok_Id);
                             }

@@ -46,7 +46,7 @@ namespace KomunikacjaZEDI.Faktury
             try
             {
                 // zatwierdzenie zaznaczenia edytowanego w siatce
-                grcDokumenty.EndEdit();
+                grvDokumenty.PostEditor();
                 zzsediDocumentGetBindingSource.EndEdit();
 
                 var vrlDokumenty = dS_Subiekt.zzs_edi_DocumentGet.Where(vrlWiersz => vrlWiersz.eksportuj).ToList();

@@ -203,7 +203,7 @@ namespace KomunikacjaZEDI.Zamowienia
                         Cl_Wspolna.vrsUzytkownikHaslo);
                     Cl_Wspolna.vrsNavireo = vrlSfera.Navireo;
                 }
-                return ((_Navireo)Cl_Wspolna.vrsNavireo).SuDokumentyManager;
+                return Cl_Wspolna.vrsNavireo.SuDokumentyManager;
             }
 
             vrpSfera = new Cl_Sphere(Cl_Wspolna.vrsSystem, Properties.Settings.Default.ECODConnectionString,

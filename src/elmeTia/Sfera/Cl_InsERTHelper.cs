@@ -103,15 +103,15 @@ namespace elmeTia.Sfera
 
     #endregion
 
-    public void InitGT(GT vrcGT)
+    public void InitGT(GT vrpGT)
     {
-      vrcGT.Baza = Database;
-      vrcGT.Serwer = Server;
-      vrcGT.Uzytkownik = DbUser;
-      vrcGT.UzytkownikHaslo = DbUserPasswordEncrypted;
-      vrcGT.Operator = Operator;
-      vrcGT.OperatorHaslo = OperatorPassword;
-      vrcGT.Autentykacja = Authentication;
+      vrpGT.Baza = Database;
+      vrpGT.Serwer = Server;
+      vrpGT.Uzytkownik = DbUser;
+      vrpGT.UzytkownikHaslo = DbUserPasswordEncrypted;
+      vrpGT.Operator = Operator;
+      vrpGT.OperatorHaslo = OperatorPassword;
+      vrpGT.Autentykacja = Authentication;
     }
 
 

@@ -159,9 +159,7 @@ namespace elmeTia.Warianty
         /// </summary>
         private void Dodaj()
         {
-            int vlpWariantId = 0;
-
-            vlpWariantId = (int)((DataRowView)vrcBindingSource[vrcBindingSource.Find("gw_podstawowy", true)]).Row["gw_id"];
+            int vlpWariantId = (int)((DataRowView)vrcBindingSource[vrcBindingSource.Find("gw_podstawowy", true)]).Row["gw_id"];
             Pokaz(vlpWariantId, true);
         }
 
@@ -270,7 +268,6 @@ namespace elmeTia.Warianty
             if (vrcBindingSource.Current != null)
             {
                 int vlpWariantId = (int)((DataRowView)vrcBindingSource.Current).Row["gw_id"];
-                Cl_Wariant vlpWariant = new Cl_Wariant(vlpWariantId, false, Cl_Wspolna.vrsUzytkownikId);
                 vrcGrid.UstawBiezacyWariant(vlpWariantId, true);
                 Zaladuj();
             }
