@@ -27,8 +27,8 @@ namespace KomunikacjaZEDI.Faktury
         private DS_Awizo vrcAwizoDS;
         private podmiotTableAdapter vrcPodmiotDA;
         private zzs_kze_KontrahentPobierzTableAdapter vrcKontrahentDA;
-        private dok_PozycjaTableAdapter vrcDok_PozycjaDA2;
-        private zzt_kze_KontrahentTowarTableAdapter vrcZztKzeKontrahentDA;
+        private dok_PozycjaTableAdapter vrcDok_PozycjaDA;
+        private zzt_kze_KontrahentTowarTableAdapter vrcKontrahentTowarDA;
         private pozycjaKorygowanaTableAdapter vrcPozycjaKorygowanaDA;
         private pozycjaVATTableAdapter vrcPozychaVATDA;
         private dok__DokIdKorektTableAdapter vrcDok__DokIdKorektDA;
@@ -39,7 +39,7 @@ namespace KomunikacjaZEDI.Faktury
         private SqlConnection vrcPolaczenie;
         private bool vrcDublikat;
         private bool vrclineDelivery;
-        private int vrlPodtyp;
+        private int vrcPodtyp;
 
         #endregion
 
@@ -59,7 +59,7 @@ namespace KomunikacjaZEDI.Faktury
             vrcConnection = vrpConnection;
             vrcDublikat = false;
             vrclineDelivery = false;
-            vrlPodtyp = -1;
+            vrcPodtyp = -1;
 
             vrcParametr = new Cl_Parametr();
             vrcParametr.SetConnection(vrpConnection);
@@ -69,8 +69,8 @@ namespace KomunikacjaZEDI.Faktury
             vrcAwizoDS = new DS_Awizo();
             vrcPodmiotDA = new podmiotTableAdapter();
             vrcKontrahentDA = new zzs_kze_KontrahentPobierzTableAdapter();
-            vrcDok_PozycjaDA2 = new dok_PozycjaTableAdapter();
-            vrcZztKzeKontrahentDA = new zzt_kze_KontrahentTowarTableAdapter();
+            vrcDok_PozycjaDA = new dok_PozycjaTableAdapter();
+            vrcKontrahentTowarDA = new zzt_kze_KontrahentTowarTableAdapter();
             vrcPozycjaKorygowanaDA = new pozycjaKorygowanaTableAdapter();
             vrcPozychaVATDA = new pozycjaVATTableAdapter();
             vrcDok__DokIdKorektDA = new dok__DokIdKorektTableAdapter();
@@ -81,8 +81,8 @@ namespace KomunikacjaZEDI.Faktury
             {
                 vrcPodmiotDA.Connection = vrpConnection;
                 vrcKontrahentDA.Connection = vrpConnection;
-                vrcDok_PozycjaDA2.Connection = vrpConnection;
-                vrcZztKzeKontrahentDA.Connection = vrpConnection;
+                vrcDok_PozycjaDA.Connection = vrpConnection;
+                vrcKontrahentTowarDA.Connection = vrpConnection;
                 vrcPozycjaKorygowanaDA.Connection = vrpConnection;
                 vrcPozychaVATDA.Connection = vrpConnection;
                 vrcDok__DokIdKorektDA.Connection = vrpConnection;

@@ -23,7 +23,7 @@ namespace KomunikacjaZEDI.Faktury
             try
             {
                 var sellerIlnInHeader = "";
-                var sellerInHeader = "";
+                var sellerNameInHeader = "";
                 var buyerId = 0;
                 var payerId = 0;
                 var buyerOrderNumberId = 0;
@@ -54,7 +54,7 @@ namespace KomunikacjaZEDI.Faktury
                     .Wartosc.ToString() ==
                     "Zdefiniowany")
                 {
-                    sellerInHeader =
+                    sellerNameInHeader =
                         vrcParametr.Pobierz("SpName")
                             .Wartosc.ToString();
                 }
@@ -136,7 +136,7 @@ namespace KomunikacjaZEDI.Faktury
                         }
                         // These are instance fields reused across calls, so they are reset for
                         // each document.
-                        vrlPodtyp = -1;
+                        vrcPodtyp = -1;
                         vrclineDelivery = false;
 
                         var invoiceRow = vrcAwizoDS.faktura.NewfakturaRow();
@@ -413,18 +413,18 @@ namespace KomunikacjaZEDI.Faktury
                         {
                             if (vrpInvoice.Isdok_DoDokIdNull() == false)
                             {
-                                vrlPodtyp =
+                                vrcPodtyp =
                                     Convert.ToInt32(
                                         vrcQA.PobierzPodtypDoDokKorekty(vrpInvoice.dok_DoDokId));
-                                if (vrlPodtyp == 2)
+                                if (vrcPodtyp == 2)
                                 {
                                     vrpInvoice.dok_Podtyp = 2;
                                 }
                             }
                         }
 
-                        var buyerInvoiceINGLNPWCL = 0;
-                        var payerInvoiceINGLNPWCL = 0;
+                        var buyerIlnFieldNumber = 0;
+                        var payerIlnFieldNumber = 0;
 
                         // With FakJedenKh on, buyer and payer ILN come from the custom field
                         // numbers in "KuPWJedenFak" and "PlPWJedenFak". Otherwise both numbers
@@ -434,10 +434,10 @@ namespace KomunikacjaZEDI.Faktury
 
                         if (oneInvoice)
                         {
-                            buyerInvoiceINGLNPWCL =
+                            buyerIlnFieldNumber =
                                 Convert.ToInt32(
                                     vrcParametr.Pobierz("KuPWJedenFak").Wartosc);
-                            payerInvoiceINGLNPWCL =
+                            payerIlnFieldNumber =
                                 Convert.ToInt32(
                                     vrcParametr.Pobierz("PlPWJedenFak").Wartosc);
                         }
@@ -467,7 +467,7 @@ namespace KomunikacjaZEDI.Faktury
                                 else
                                 {
                                     invoiceRow.DeliveryLocationNumber =
-                                        PobierzPoleWlasne(buyerInvoiceINGLNPWCL, buyerId);
+                                        PobierzPoleWlasne(buyerIlnFieldNumber, buyerId);
                                 }
                             }
                             else
@@ -551,10 +551,10 @@ namespace KomunikacjaZEDI.Faktury
                                     }
                                 }
 
-                                var zestawPoewlaszne = vrcParametr.Pobierz("AdviceCustomFieldWithAdviceNumber").Wartosc.ToString();
+                                var adviceNumberField = vrcParametr.Pobierz("AdviceCustomFieldWithAdviceNumber").Wartosc.ToString();
                                 if (documentId != 0)
                                 {
-                                    invoiceRow.DespatchNumber = PobierzPoleWlasneRozszerzone(documentId, zestawPoewlaszne, -2);
+                                    invoiceRow.DespatchNumber = PobierzPoleWlasneRozszerzone(documentId, adviceNumberField, -2);
                                 }
                             }
                         }
@@ -570,7 +570,7 @@ namespace KomunikacjaZEDI.Faktury
                         // after that check.
                         if (oneInvoice)
                         {
-                            invoiceRow.Buyer_ILN = PobierzPoleWlasne(buyerInvoiceINGLNPWCL,
+                            invoiceRow.Buyer_ILN = PobierzPoleWlasne(buyerIlnFieldNumber,
                                 buyerId);
                         }
                         else
@@ -649,7 +649,7 @@ namespace KomunikacjaZEDI.Faktury
 
                         if (oneInvoice)
                         {
-                            invoiceRow.Payer_ILN = PobierzPoleWlasne(payerInvoiceINGLNPWCL,
+                            invoiceRow.Payer_ILN = PobierzPoleWlasne(payerIlnFieldNumber,
                                 payerId);
                         }
                         else
@@ -760,7 +760,7 @@ namespace KomunikacjaZEDI.Faktury
                                 .Trim().Length > 0)
                         {
                             var pw = vrcParametr.Pobierz("KodPoleWlasne").Wartosc.ToString();
-                            var sCBB = "";
+                            string sCBB;
 
                             if (buyerOrderNumberId == 0 && vrpInvoice.Isdok_DoDokIdNull() == false)
                             {
@@ -795,9 +795,7 @@ namespace KomunikacjaZEDI.Faktury
                                         var pk = vrcParametr.Pobierz("CorrectionReasonField").Wartosc.ToString();
                                         // Correction reason from a custom field of this document.
                                         // An empty value or "0" leaves the reason set above.
-                                        var powodKorektyOut = "";
-
-                                        powodKorektyOut = PobierzPoleWlasneRozszerzone(vrpInvoice.dok_Id, pk,
+                                        var powodKorektyOut = PobierzPoleWlasneRozszerzone(vrpInvoice.dok_Id, pk,
                                             -26);
                                         if (powodKorektyOut.Length > 0 && powodKorektyOut != "0")
                                         {
@@ -811,12 +809,10 @@ namespace KomunikacjaZEDI.Faktury
                                             // holds "2". The block below can still set it again.
                                             if (vrcParametr.Pobierz("DataZwrotuKorekty") != null)
                                             {
-                                                var pk1 = vrcParametr.Pobierz("DataZwrotuKorektyMiejsce").Wartosc.ToString();
-                                                var dataZwrotu = "";
-
-                                                dataZwrotu = PobierzPoleWlasneRozszerzone(vrpInvoice.dok_Id, pk1,
+                                                var returnDateField = vrcParametr.Pobierz("DataZwrotuKorektyMiejsce").Wartosc.ToString();
+                                                var dataZwrotu = PobierzPoleWlasneRozszerzone(vrpInvoice.dok_Id, returnDateField,
                                                     -26);
-                                                if (dataZwrotu.ToString().Length > 0)
+                                                if (dataZwrotu.Length > 0)
                                                 {
                                                     invoiceRow.ReturnsNoticeDate = Convert.ToDateTime(dataZwrotu).ToShortDateString();
                                                 }
@@ -833,14 +829,12 @@ namespace KomunikacjaZEDI.Faktury
                             {
                                 if (vrcParametr.Pobierz("DataZwrotuKorektyMiejsce") != null)
                                 {
-                                    var pk2 = vrcParametr.Pobierz("DataZwrotuKorektyMiejsce").Wartosc.ToString();
-                                    var dataZwrotu1 = "";
-
-                                    dataZwrotu1 = PobierzPoleWlasneRozszerzone(vrpInvoice.dok_Id, pk2, -26);
-                                    if (dataZwrotu1.ToString().Length > 0)
+                                    var returnDateField = vrcParametr.Pobierz("DataZwrotuKorektyMiejsce").Wartosc.ToString();
+                                    var dataZwrotu = PobierzPoleWlasneRozszerzone(vrpInvoice.dok_Id, returnDateField, -26);
+                                    if (dataZwrotu.Length > 0)
                                     {
                                         invoiceRow.ReturnsNoticeDate =
-                                            Convert.ToDateTime(dataZwrotu1).ToShortDateString();
+                                            Convert.ToDateTime(dataZwrotu).ToShortDateString();
                                     }
                                 }
                             }
@@ -872,7 +866,7 @@ namespace KomunikacjaZEDI.Faktury
                         invoiceRow.Seller_AccountNumber = invoiceRow.Seller_AccountNumber.Replace("-", "").Replace(" ", "");
                         // A name set in "SpName" is used as it is: no 175-character cap and no
                         // line-break removal.
-                        if (sellerInHeader.Length == 0)
+                        if (sellerNameInHeader.Length == 0)
                         {
                             if (sellerFromSubiekt2.adr_NazwaPelna.Length > 175)
                             {
@@ -886,7 +880,7 @@ namespace KomunikacjaZEDI.Faktury
                         }
                         else
                         {
-                            invoiceRow.Seller_Name = sellerInHeader;
+                            invoiceRow.Seller_Name = sellerNameInHeader;
                         }
 
                         if (sellerFromSubiekt2.adr_Adres.Length > 35)
@@ -915,24 +909,24 @@ namespace KomunikacjaZEDI.Faktury
                         var totalNetAmount = 0M;
                         var totalLines = 0;
                         var totalAmountAkcyza = 0M;
-                        var akcyzaSplit = false;
+                        var connectToOrderLines = false;
 
                         if (vrcParametr.Pobierz("ConnectToOrderLines") != null)
                         {
                             // "ConnectToOrderLines" is passed to the line query as "0" or "1", and
                             // it also controls the expiration date per line.
-                            akcyzaSplit = Convert.ToBoolean(vrcParametr.Pobierz("ConnectToOrderLines").Wartosc);
+                            connectToOrderLines = Convert.ToBoolean(vrcParametr.Pobierz("ConnectToOrderLines").Wartosc);
                         }
 
                         try
                         {
-                            vrcDok_PozycjaDA2.Fill(vrcSubiektDS.dok_Pozycja, Convert.ToString(Convert.ToInt32(akcyzaSplit)), vrpInvoice.dok_Id);
+                            vrcDok_PozycjaDA.Fill(vrcSubiektDS.dok_Pozycja, Convert.ToString(Convert.ToInt32(connectToOrderLines)), vrpInvoice.dok_Id);
                         }
                         catch
                         {
                             // Any failure of the first query falls back to FillWithoutTAX with the
                             // same arguments.
-                            vrcDok_PozycjaDA2.FillWithoutTAX(vrcSubiektDS.dok_Pozycja, Convert.ToString(Convert.ToInt32(akcyzaSplit)), vrpInvoice.dok_Id);
+                            vrcDok_PozycjaDA.FillWithoutTAX(vrcSubiektDS.dok_Pozycja, Convert.ToString(Convert.ToInt32(connectToOrderLines)), vrpInvoice.dok_Id);
                         }
 
                         // Sfera is opened only for documents other than type 2. The correction
@@ -1023,7 +1017,7 @@ namespace KomunikacjaZEDI.Faktury
                                 {
                                     if (!invoiceLine.Isob_AkcyzaWartoscNull() && !invoiceLine.Isob_AkcyzaNull())
                                     {
-                                        if (Convert.ToBoolean(invoiceLine.ob_Akcyza))
+                                        if (invoiceLine.ob_Akcyza)
                                         {
                                             totalAmountAkcyza += invoiceLine.ob_AkcyzaWartosc;
                                         }
@@ -1056,71 +1050,71 @@ namespace KomunikacjaZEDI.Faktury
                             }
 
                             //tabec dla towaru 3
-                            var productId = Convert.ToInt32(vrcQA.PobierzIdTowaruSymbol(invoiceLine.tw_Symbol.ToString()));
+                            var productId = Convert.ToInt32(vrcQA.PobierzIdTowaruSymbol(invoiceLine.tw_Symbol));
 
                             // The product is matched by symbol, not by ob_TowId. In one-invoice
                             // mode, if the payer has no product mapping, a payer id is resolved
                             // from the receiver's custom fields and tried instead.
                             if (oneInvoice)
                             {
-                                vrcZztKzeKontrahentDA.Fill(vrcSubiektDS.zzt_kze_KontrahentTowar, productId, payerInfoFromSubiekt.kh_Id);
+                                vrcKontrahentTowarDA.Fill(vrcSubiektDS.zzt_kze_KontrahentTowar, productId, payerInfoFromSubiekt.kh_Id);
 
                                 if (vrcSubiektDS.zzt_kze_KontrahentTowar.Count == 0)
                                 {
-                                    var payerId1 = PobierzIdPlatnika(buyerInvoiceINGLNPWCL, PobierzPoleWlasne(payerInvoiceINGLNPWCL, vrpInvoice.dok_OdbiorcaId));
+                                    var payerId1 = PobierzIdPlatnika(buyerIlnFieldNumber, PobierzPoleWlasne(payerIlnFieldNumber, vrpInvoice.dok_OdbiorcaId));
 
                                     if (payerId1 > 0)
                                     {
-                                        vrcZztKzeKontrahentDA.Fill(vrcSubiektDS.zzt_kze_KontrahentTowar, productId, payerId1);
+                                        vrcKontrahentTowarDA.Fill(vrcSubiektDS.zzt_kze_KontrahentTowar, productId, payerId1);
                                     }
                                 }
                             }
                             else
                             {
-                                vrcZztKzeKontrahentDA.Fill(vrcSubiektDS.zzt_kze_KontrahentTowar, productId, payerInfoFromSubiekt.kh_Id);
+                                vrcKontrahentTowarDA.Fill(vrcSubiektDS.zzt_kze_KontrahentTowar, productId, payerInfoFromSubiekt.kh_Id);
                             }
 
                             if (vrcSubiektDS.zzt_kze_KontrahentTowar.Count != 0)
                             {
                                 //podstawienie BIC Code
-                                var zzt_kze_KontrahentTowarRow =
+                                var productMapping =
                                     vrcSubiektDS.zzt_kze_KontrahentTowar[0];
 
                                 // Product-specific codes from the mapping table override the
                                 // defaults set below.
                                 invoiceLineRow.BuyerItemCode =
-                                    zzt_kze_KontrahentTowarRow.kt_bic.ToString().Trim();
+                                    productMapping.kt_bic.Trim();
 
                                 //podstawienie Grade
                                 invoiceLineRow.Grade =
-                                    zzt_kze_KontrahentTowarRow.kt_grade.ToLower().Trim();
+                                    productMapping.kt_grade.ToLower().Trim();
 
                                 //podstawienie InvoiceUnitPacksize
                                 invoiceLineRow.InvoiceUnitPacksize =
-                                    zzt_kze_KontrahentTowarRow.kt_iup.ToString().Trim().Replace(",", ".");
+                                    productMapping.kt_iup.Trim().Replace(",", ".");
 
                                 //podstawienie PackItemUnitOfMeasure
-                                if (zzt_kze_KontrahentTowarRow.kt_picom.ToString().Trim().Length > 3)
+                                if (productMapping.kt_picom.Trim().Length > 3)
                                 {
                                     // The unit and item type are capped at 3 characters.
-                                    invoiceLineRow.PackItemUnitOfMeasure = zzt_kze_KontrahentTowarRow.kt_picom.ToString().Remove(3).Trim();
+                                    invoiceLineRow.PackItemUnitOfMeasure = productMapping.kt_picom.Remove(3).Trim();
                                 }
                                 else
                                 {
-                                    invoiceLineRow.PackItemUnitOfMeasure = zzt_kze_KontrahentTowarRow.kt_picom.ToString().Trim();
+                                    invoiceLineRow.PackItemUnitOfMeasure = productMapping.kt_picom.Trim();
                                 }
 
 
                                 //podstawienie ItemType
-                                if (zzt_kze_KontrahentTowarRow.kt_pie.ToString().Trim().Length > 3)
+                                if (productMapping.kt_pie.Trim().Length > 3)
                                 {
-                                    invoiceLineRow.ItemType = zzt_kze_KontrahentTowarRow.kt_pie.ToString().Remove(3).Trim();
+                                    invoiceLineRow.ItemType = productMapping.kt_pie.Remove(3).Trim();
                                 }
                                 else
                                 {
-                                    if (zzt_kze_KontrahentTowarRow.kt_pie.ToString().Trim().Length > 0)
+                                    if (productMapping.kt_pie.Trim().Length > 0)
                                     {
-                                        invoiceLineRow.ItemType = zzt_kze_KontrahentTowarRow.kt_pie.ToString().Trim();
+                                        invoiceLineRow.ItemType = productMapping.kt_pie.Trim();
                                     }
                                 }
                             }
@@ -1204,11 +1198,11 @@ namespace KomunikacjaZEDI.Faktury
                             if (Convert.ToBoolean(vrcParametr.Pobierz("UomEA").Wartosc))
                                 invoiceLineRow.UnitOfMeasure = "EA";
 
-                            if (akcyzaSplit)
+                            if (connectToOrderLines)
                             {
                                 // An expiration date is exported only when "ConnectToOrderLines"
                                 // is on.
-                                if (invoiceLine.ob_Termin.ToString().Length > 0)
+                                if (invoiceLine.ob_Termin.Length > 0)
                                 {
                                     invoiceLineRow.ExpirationDate = Convert.ToDateTime(invoiceLine.ob_Termin).ToShortDateString();
                                 }
@@ -1228,7 +1222,7 @@ namespace KomunikacjaZEDI.Faktury
                             if (vrpInvoice.dok_Typ == 2)
                             {
                                 //prepare reader
-                                bool invoiceInConnection = false;
+                                bool sharedConnection = false;
                                 // A shared vrcConnection is used when present; otherwise a
                                 // connection is opened here for this line and closed below.
                                 if (vrcConnection == null)
@@ -1239,7 +1233,7 @@ namespace KomunikacjaZEDI.Faktury
                                 else
                                 {
                                     vrcPolaczenie = vrcConnection;
-                                    invoiceInConnection = true;
+                                    sharedConnection = true;
                                 }
                                 var sqlInvoiceLineAndDoUnitPrice = new SqlCommand();
                                 sqlInvoiceLineAndDoUnitPrice.Connection = vrcPolaczenie;
@@ -1260,11 +1254,11 @@ namespace KomunikacjaZEDI.Faktury
                                 sqlInvoiceLineAndDoUnitPrice.CommandText = stringUnitPrice.ToString();
 
                                 //parameter first
-                                var parInvoiceDocumentFirstId = new SqlParameter("@ob_Id", SqlDbType.Int);
+                                var parInvoiceLineId = new SqlParameter("@ob_Id", SqlDbType.Int);
                                 // The parameter is the invoice line id, used four times in the
                                 // query.
-                                sqlInvoiceLineAndDoUnitPrice.Parameters.Add(parInvoiceDocumentFirstId);
-                                parInvoiceDocumentFirstId.Value = invoiceLine.ob_Id;
+                                sqlInvoiceLineAndDoUnitPrice.Parameters.Add(parInvoiceLineId);
+                                parInvoiceLineId.Value = invoiceLine.ob_Id;
 
                                 //read data
                                 var readerDo = sqlInvoiceLineAndDoUnitPrice.ExecuteReader();
@@ -1396,7 +1390,7 @@ namespace KomunikacjaZEDI.Faktury
                                 readerDo.Close();
                                 // Only a connection opened above is closed. A shared vrcConnection
                                 // stays open for whoever owns it.
-                                if (vrcPolaczenie.State == ConnectionState.Open && invoiceInConnection == false)
+                                if (vrcPolaczenie.State == ConnectionState.Open && sharedConnection == false)
                                 {
                                     vrcPolaczenie.Close();
                                 }
@@ -1404,14 +1398,14 @@ namespace KomunikacjaZEDI.Faktury
                             else
                             {
                                 //faktury korekta
-                                var DocumentIdo = 0;
+                                var correctedDocumentSubtype = 0;
 
                                 if (vrpInvoice.Isdok_DoDokIdNull() == false)
                                 {
-                                    DocumentIdo = Convert.ToInt32(vrcQA.PobierzPodtypDoDokKorekty(vrpInvoice.dok_DoDokId));
+                                    correctedDocumentSubtype = Convert.ToInt32(vrcQA.PobierzPodtypDoDokKorekty(vrpInvoice.dok_DoDokId));
                                 }
 
-                                if (!(DocumentIdo == 2))
+                                if (!(correctedDocumentSubtype == 2))
                                 {
                                     if (!invoiceLine.Isob_DoIdNull())
                                     {
@@ -1461,13 +1455,11 @@ namespace KomunikacjaZEDI.Faktury
                                 {
                                     // invoiceFromSubiekt is loaded through Sfera only for
                                     // documents other than type 2, which is exactly this branch.
-                                    var invoicePositions = invoiceFromSubiekt.Pozycje;
-
                                     // A position is matched by product id and ordinal number; if
                                     // several match, the last one wins. With no match, every
                                     // before and after value stays zero, and the line is exported
                                     // with zero amounts.
-                                    foreach (SuPozycjaKorekty invoicePosition in invoicePositions)
+                                    foreach (SuPozycjaKorekty invoicePosition in invoiceFromSubiekt.Pozycje)
                                     {
                                         if (Convert.ToInt32(invoicePosition.TowarId) == invoiceLine.ob_TowId &&
                                             (int)invoicePosition.Lp == invoiceLine.LP)
@@ -1578,7 +1570,7 @@ namespace KomunikacjaZEDI.Faktury
                                 // from the document that holds the corrected source line.
                                 if (vrclineDelivery)
                                 {
-                                    bool invoiceInConnection = false;
+                                    bool sharedConnection = false;
                                     if (vrcConnection == null)
                                     {
                                         vrcPolaczenie = new SqlConnection(Cl_Wspolna.vrsCiagPolaczenia);
@@ -1587,7 +1579,7 @@ namespace KomunikacjaZEDI.Faktury
                                     else
                                     {
                                         vrcPolaczenie = vrcConnection;
-                                        invoiceInConnection = true;
+                                        sharedConnection = true;
                                     }
 
                                     var sqlInvoiceLineAndDoReader = new SqlCommand();
@@ -1633,7 +1625,7 @@ namespace KomunikacjaZEDI.Faktury
 
                                     readerInvoiceLineAndDo.Close();
 
-                                    if (vrcPolaczenie.State == ConnectionState.Open && invoiceInConnection == false)
+                                    if (vrcPolaczenie.State == ConnectionState.Open && sharedConnection == false)
                                     {
                                         vrcPolaczenie.Close();
                                     }
@@ -1744,33 +1736,33 @@ namespace KomunikacjaZEDI.Faktury
 
                             foreach (pozycjaVATRow invVatLine in vrcSubiektDS.pozycjaVAT)
                             {
-                                var fakturaPozycjaVATRow =
+                                var vatSummaryRow =
                                     vrcAwizoDS.fakturaPozycjaVAT.NewfakturaPozycjaVATRow();
-                                fakturaPozycjaVATRow.faktura_id = invoiceRow.id;
-                                fakturaPozycjaVATRow.TaxRate = invVatLine.vt_VatProc;
+                                vatSummaryRow.faktura_id = invoiceRow.id;
+                                vatSummaryRow.TaxRate = invVatLine.vt_VatProc;
 
                                 if (invVatLine.vat_Symbol == "oo" || invVatLine.vat_Symbol == "OO")
-                                    fakturaPozycjaVATRow.TaxCategoryCode = "AE";
+                                    vatSummaryRow.TaxCategoryCode = "AE";
                                 else if (invVatLine.vat_Symbol != "zw")
-                                    fakturaPozycjaVATRow.TaxCategoryCode = "S";
+                                    vatSummaryRow.TaxCategoryCode = "S";
                                 else
-                                    fakturaPozycjaVATRow.TaxCategoryCode = "E";
+                                    vatSummaryRow.TaxCategoryCode = "E";
 
-                                fakturaPozycjaVATRow.TaxAmount = (invVatLine.vt_WartBrutto /
+                                vatSummaryRow.TaxAmount = (invVatLine.vt_WartBrutto /
                                                                   vrpInvoice.dok_WalutaKurs) -
                                                                  (invVatLine.vt_WartNetto /
                                                                   vrpInvoice.dok_WalutaKurs);
-                                fakturaPozycjaVATRow.TaxableBasis = invVatLine.vt_WartNetto /
+                                vatSummaryRow.TaxableBasis = invVatLine.vt_WartNetto /
                                                                     vrpInvoice.dok_WalutaKurs;
-                                fakturaPozycjaVATRow.TaxableAmount = invVatLine.vt_WartNetto /
+                                vatSummaryRow.TaxableAmount = invVatLine.vt_WartNetto /
                                                                      vrpInvoice.dok_WalutaKurs;
-                                fakturaPozycjaVATRow.GrossAmount = (invVatLine.vt_WartNetto /
+                                vatSummaryRow.GrossAmount = (invVatLine.vt_WartNetto /
                                                                     vrpInvoice.dok_WalutaKurs) +
                                                                    (invVatLine.vt_WartVat /
                                                                     vrpInvoice.dok_WalutaKurs);
 
                                 vrcAwizoDS.fakturaPozycjaVAT.AddfakturaPozycjaVATRow(
-                                    fakturaPozycjaVATRow);
+                                    vatSummaryRow);
                             }
                         }
                         else
